@@ -377,37 +377,6 @@ public sealed partial class Application : Object
         private static readonly nint NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FGetActiveComponent_Private_Virtual_Final_New_Boolean_Int32_Il2CppReferenceArray_1_IMsoComponent_MSOCRINFOSTRUCT_Int32_0;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        static ComponentManager()
-        {
-            // Resolved as a nested type of Application. Application's class pointer has to be set
-            // before this line runs.
-            Il2CppClassPointerStore<ComponentManager>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Application>.NativeClassPtr, "ComponentManager");
-            NativeFieldInfoPtr_oleComponents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, "oleComponents");
-            NativeFieldInfoPtr_cookieCounter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, "cookieCounter");
-            NativeFieldInfoPtr_activeComponent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, "activeComponent");
-            NativeFieldInfoPtr_trackingComponent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, "trackingComponent");
-            NativeFieldInfoPtr_currentState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, "currentState");
-            NativeMethodInfoPtr_get_OleComponents_Private_get_Hashtable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663723);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_QueryService_Private_Virtual_Final_New_Int32_byref_Guid_byref_Guid_byref_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663724);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FDebugMessage_Private_Virtual_Final_New_Boolean_IntPtr_Int32_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663725);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FRegisterComponent_Private_Virtual_Final_New_Boolean_IMsoComponent_MSOCRINFOSTRUCT_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663726);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FRevokeComponent_Private_Virtual_Final_New_Boolean_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663727);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FUpdateComponentRegistration_Private_Virtual_Final_New_Boolean_IntPtr_MSOCRINFOSTRUCT_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663728);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FOnComponentActivate_Private_Virtual_Final_New_Boolean_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663729);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FSetTrackingComponent_Private_Virtual_Final_New_Boolean_IntPtr_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663730);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_OnComponentEnterState_Private_Virtual_Final_New_Void_IntPtr_Int32_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663731);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FOnComponentExitState_Private_Virtual_Final_New_Boolean_IntPtr_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663732);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FInState_Private_Virtual_Final_New_Boolean_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663733);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FContinueIdle_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663734);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FPushMessageLoop_Private_Virtual_Final_New_Boolean_IntPtr_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663735);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FCreateSubComponentManager_Private_Virtual_Final_New_Boolean_Object_Object_byref_Guid_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663736);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FGetParentComponentManager_Private_Virtual_Final_New_Boolean_byref_IMsoComponentManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663737);
-            NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IMsoComponentManager_FGetActiveComponent_Private_Virtual_Final_New_Boolean_Int32_Il2CppReferenceArray_1_IMsoComponent_MSOCRINFOSTRUCT_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663738);
-            // The constructor handle is resolved, but no constructor here uses it. The only
-            // constructor wraps an existing pointer.
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentManager>.NativeClassPtr, 100663740);
-        }
-
         public unsafe Il2CppSystem.Collections.Hashtable OleComponents
         {
             // Marked as called from thirteen places, so changing its result type affects every one

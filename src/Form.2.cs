@@ -48,7 +48,7 @@ public partial class Form : ContainerControl
 			// The runtime takes its arguments as an array of pointers; one stack slot holds the
 			// single argument, and it lives only until this setter returns.
 			void** ptrFromValueType = stackalloc void*[1];
-			*ptrFromValueType = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptrFromValueType = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Form.NativeMethodInfoPtr_set_MainMenuStrip_Public_set_Void_MenuStrip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrFromValueType, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -73,7 +73,7 @@ public partial class Form : ContainerControl
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptrFromValueType = stackalloc void*[1];
-			*ptrFromValueType = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptrFromValueType = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Form.NativeMethodInfoPtr_set_Menu_Public_set_Void_MainMenu_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrFromValueType, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -195,7 +195,7 @@ public partial class Form : ContainerControl
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptrFromValueType = stackalloc void*[1];
-			*ptrFromValueType = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptrFromValueType = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Form.NativeMethodInfoPtr_set_MdiWindowListStrip_Private_set_Void_MdiWindowListStrip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrFromValueType, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -220,7 +220,7 @@ public partial class Form : ContainerControl
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptrFromValueType = stackalloc void*[1];
-			*ptrFromValueType = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptrFromValueType = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Form.NativeMethodInfoPtr_set_MdiControlStrip_Private_set_Void_MdiControlStrip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrFromValueType, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -324,7 +324,7 @@ public partial class Form : ContainerControl
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptrFromValueType = stackalloc void*[1];
-			*ptrFromValueType = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptrFromValueType = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Form.NativeMethodInfoPtr_set_Owner_Public_set_Void_Form_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrFromValueType, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -2,6 +2,750 @@ namespace Il2CppSystem.Windows.Forms;
 
 public partial class Form : ContainerControl
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_ACTIVATED;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WndProc_Protected_Virtual_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_CLOSING;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_CLOSED;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_FORMCLOSING;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_FORMCLOSED;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_DEACTIVATE;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_LOAD;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_MDI_CHILD_ACTIVATE;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_INPUTLANGCHANGE;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_INPUTLANGCHANGEREQUEST;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_MENUSTART;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_MENUCOMPLETE;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_MAXIMUMSIZECHANGED;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_MINIMUMSIZECHANGED;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_HELPBUTTONCLICKED;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_MAXIMIZEDBOUNDSCHANGED;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_SHOWN;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_RESIZEBEGIN;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_RESIZEEND;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_RIGHTTOLEFTLAYOUTCHANGED;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EVENT_DPI_CHANGED;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateAllowTransparency;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateBorderStyle;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateTaskBar;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateControlBox;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateKeyPreview;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateLayered;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateMaximizeBox;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateMinimizeBox;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateHelpButton;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateStartPos;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateWindowState;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateShowWindowOnCreate;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateAutoScaling;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateSetClientSize;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateTopMost;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateSWCalled;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateMdiChildMax;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateRenderSizeGrip;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateSizeGripStyle;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateIsRestrictedWindow;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateIsRestrictedWindowChecked;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateIsWindowActivated;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateIsTextEmpty;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateIsActive;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateIconSet;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExCalledClosing;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExUpdateMenuHandlesSuspendCount;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExUpdateMenuHandlesDeferred;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExUseMdiChildProc;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExCalledOnLoad;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExCalledMakeVisible;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExCalledCreateControl;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExAutoSize;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExInUpdateMdiControlStrip;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExShowIcon;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExMnemonicProcessed;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExInScale;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExInModalSizingLoop;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExSettingAutoScale;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExWindowBoundsWidthIsClientSize;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExWindowBoundsHeightIsClientSize;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_FormStateExWindowClosing;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_defaultIcon;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_defaultRestrictedIcon;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_internalSyncObject;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropAcceptButton;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropCancelButton;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropDefaultButton;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropDialogOwner;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropMainMenu;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropDummyMenu;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropCurMenu;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropMergedMenu;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropOwner;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropOwnedForms;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropMaximizedBounds;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropOwnedFormsCount;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropMinTrackSizeWidth;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropMinTrackSizeHeight;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropMaxTrackSizeWidth;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropMaxTrackSizeHeight;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropFormMdiParent;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropActiveMdiChild;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropFormerlyActiveMdiChild;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropMdiChildFocusable;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropMainMenuStrip;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropMdiWindowListStrip;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropMdiControlStrip;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropSecurityTip;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropOpacity;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PropTransparencyKey;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_formState;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_formStateEx;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_icon;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_smallIcon;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_autoScaleBaseSize;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_minAutoSize;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_restoredWindowBounds;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_restoredWindowBoundsSpecified;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_dialogResult;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_ctlClient;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_ownerWindow;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_userWindowText;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_securityZone;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_securitySite;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_rightToLeftLayout;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_restoreBounds;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_closeReason;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_sizeGripRenderer;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_AcceptButton_Public_get_IButtonControl_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_AcceptButton_Public_set_Void_IButtonControl_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Active_Internal_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Active_Internal_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ActiveForm_Public_Static_get_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ActiveMdiChild_Public_get_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ActiveMdiChildInternal_Internal_get_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_ActiveMdiChildInternal_Internal_set_Void_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_FormerlyActiveMdiChild_Private_get_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_FormerlyActiveMdiChild_Private_set_Void_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_AllowTransparency_Public_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_AutoScale_Public_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_AutoScaleBaseSize_Public_Virtual_New_get_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_AutoScaleBaseSize_Public_Virtual_New_set_Void_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_AutoScroll_Public_Virtual_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_AutoScroll_Public_Virtual_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_AutoSize_Public_Virtual_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_AutoSize_Public_Virtual_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_AutoSizeMode_Public_get_AutoSizeMode_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_AutoValidate_Public_Virtual_get_AutoValidate_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BackColor_Public_Virtual_get_Color_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_BackColor_Public_Virtual_set_Void_Color_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CalledClosing_Private_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_CalledClosing_Private_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CalledCreateControl_Private_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_CalledCreateControl_Private_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CalledMakeVisible_Private_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_CalledMakeVisible_Private_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CalledOnLoad_Private_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_CalledOnLoad_Private_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_FormBorderStyle_Public_get_FormBorderStyle_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_FormBorderStyle_Public_set_Void_FormBorderStyle_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CancelButton_Public_get_IButtonControl_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_CancelButton_Public_set_Void_IButtonControl_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ClientSize_Public_get_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_ClientSize_Public_set_Void_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ControlBox_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CreateParams_Protected_Virtual_get_CreateParams_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CloseReason_Internal_get_CloseReason_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_CloseReason_Internal_set_Void_CloseReason_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_DefaultIcon_Internal_Static_get_Icon_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_DefaultImeMode_Protected_Virtual_get_ImeMode_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_DefaultRestrictedIcon_Private_Static_get_Icon_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_DefaultSize_Protected_Virtual_get_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_DialogResult_Public_get_DialogResult_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_DialogResult_Public_set_Void_DialogResult_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_HasMenu_Internal_Virtual_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_HelpButton_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Icon_Public_get_Icon_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Icon_Public_set_Void_Icon_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsClosing_Private_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_IsClosing_Private_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsMaximized_Private_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsMdiChild_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsMdiChildFocusable_Internal_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_IsMdiChildFocusable_Internal_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsMdiContainer_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_IsMdiContainer_Public_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsRestrictedWindow_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Location_Public_get_Point_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Location_Public_set_Void_Point_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MaximizedBounds_Protected_get_Rectangle_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MaximumSize_Public_Virtual_get_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_MaximumSize_Public_Virtual_set_Void_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MainMenuStrip_Public_get_MenuStrip_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_MainMenuStrip_Public_set_Void_MenuStrip_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Menu_Public_get_MainMenu_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Menu_Public_set_Void_MainMenu_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MinimumSize_Public_Virtual_get_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_MinimumSize_Public_Virtual_set_Void_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MaximizeBox_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_MaximizeBox_Public_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MdiChildren_Public_get_Il2CppReferenceArray_1_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MdiClient_Internal_get_MdiClient_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MdiParent_Public_get_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MdiParentInternal_Private_get_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MdiWindowListStrip_Private_get_MdiWindowListStrip_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_MdiWindowListStrip_Private_set_Void_MdiWindowListStrip_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MdiControlStrip_Private_get_MdiControlStrip_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_MdiControlStrip_Private_set_Void_MdiControlStrip_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MergedMenuPrivate_Private_get_MainMenu_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MinimizeBox_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_MinimizeBox_Public_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Modal_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Opacity_Public_get_Double_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_OpacityAsByte_Private_get_Byte_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_OwnedForms_Public_get_Il2CppReferenceArray_1_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Owner_Public_set_Void_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_OwnerInternal_Internal_get_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_RestoreBounds_Public_get_Rectangle_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_RightToLeftLayout_Public_Virtual_New_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ParentInternal_Internal_Virtual_get_Control_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_ParentInternal_Internal_Virtual_set_Void_Control_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowInTaskbar_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowIcon_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_ShowIcon_Public_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowParams_Internal_Virtual_get_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowWithoutActivation_Protected_Virtual_New_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Size_Public_get_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Size_Public_set_Void_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SizeGripStyle_Public_get_SizeGripStyle_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_StartPosition_Public_get_FormStartPosition_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_StartPosition_Public_set_Void_FormStartPosition_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_TaskbarOwner_Private_get_HandleRef_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Text_Public_Virtual_get_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Text_Public_Virtual_set_Void_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_TopLevel_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_TopMost_Public_get_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_TopMost_Public_set_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_TransparencyKey_Public_get_Color_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetVisibleCore_Protected_Virtual_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_WindowState_Public_get_FormWindowState_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_WindowState_Public_set_Void_FormWindowState_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_WindowText_Internal_Virtual_get_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_WindowText_Internal_Virtual_set_Void_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_add_Deactivate_Public_add_Void_EventHandler_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_remove_Deactivate_Public_rem_Void_EventHandler_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_add_Load_Public_add_Void_EventHandler_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_remove_Load_Public_rem_Void_EventHandler_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Activate_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ActivateMdiChildInternal_Private_Void_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_AddOwnedForm_Public_Void_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_AdjustScale_Private_Single_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_AdjustFormScrollbars_Protected_Virtual_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_AdjustSystemMenu_Private_Void_IntPtr_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_AdjustSystemMenu_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyAutoScaling_Protected_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyClientSize_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_AssignParent_Internal_Virtual_Void_Control_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckCloseDialog_Internal_Boolean_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ComputeWindowSize_Private_Size_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ComputeWindowSize_Private_Size_Size_Int32_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateControlsInstance_Protected_Virtual_ControlCollection_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_AfterControlRemoved_Internal_Virtual_Void_Control_Control_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateHandle_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_DeactivateMdiChild_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_DefWndProc_Protected_Virtual_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_FillInCreateParamsBorderIcons_Private_Void_CreateParams_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_FillInCreateParamsBorderStyles_Private_Void_CreateParams_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_FillInCreateParamsStartPosition_Private_Void_CreateParams_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_FillInCreateParamsWindowState_Private_Void_CreateParams_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_FocusInternal_Internal_Virtual_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetAutoScaleSize_Public_Static_SizeF_Font_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPreferredSizeCore_Internal_Virtual_Size_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResolveZoneAndSiteNames_Private_Void_ArrayList_byref_String_byref_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_RestrictedWindowText_Private_String_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnsureSecurityInformation_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CallShownEvent_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanSelectCore_Internal_Virtual_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanRecreateHandle_Internal_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanProcessMnemonic_Internal_Virtual_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProcessMnemonic_FamOrAssem_Virtual_Boolean_Char_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CenterToParent_Protected_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CenterToScreen_Protected_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_InvalidateMergedMenu_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_MenuChanged_Internal_Void_Int32_Menu_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnActivated_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAutoScaleModeChanged_Internal_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBackgroundImageChanged_Protected_Virtual_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBackgroundImageLayoutChanged_Protected_Virtual_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnClosing_Protected_Virtual_New_Void_CancelEventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnClosed_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFormClosing_Protected_Virtual_New_Void_FormClosingEventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFormClosed_Protected_Virtual_New_Void_FormClosedEventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnCreateControl_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDeactivate_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnEnabledChanged_Protected_Virtual_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnEnter_Protected_Virtual_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFontChanged_Protected_Virtual_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnHandleCreated_Protected_Virtual_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnHandleDestroyed_Protected_Virtual_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnHelpButtonClicked_Protected_Virtual_New_Void_CancelEventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnLayout_Protected_Virtual_Void_LayoutEventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnLoad_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMaximumSizeChanged_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMinimumSizeChanged_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnInputLanguageChanged_Protected_Virtual_New_Void_InputLanguageChangedEventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnInputLanguageChanging_Protected_Virtual_New_Void_InputLanguageChangingEventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnVisibleChanged_Protected_Virtual_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMdiChildActivate_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMenuStart_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMenuComplete_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnPaint_Protected_Virtual_Void_PaintEventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnResize_Protected_Virtual_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDpiChanged_Protected_Virtual_New_Void_DpiChangedEventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_add_DpiChanged_Public_add_Void_DpiChangedEventHandler_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_remove_DpiChanged_Public_rem_Void_DpiChangedEventHandler_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmDpiChanged_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnGetDpiScaledSize_Protected_Virtual_New_Boolean_Int32_Int32_byref_Size_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmGetDpiScaledSize_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnShown_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTextChanged_Protected_Virtual_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_PerformOnInputLanguageChanged_Internal_Void_InputLanguageChangedEventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_PerformOnInputLanguageChanging_Internal_Void_InputLanguageChangingEventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProcessCmdKey_Protected_Virtual_Boolean_byref_Message_Keys_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProcessDialogKey_Protected_Virtual_Boolean_Keys_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProcessDialogChar_Protected_Virtual_Boolean_Char_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProcessKeyPreview_Protected_Virtual_Boolean_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ProcessTabKey_Protected_Virtual_Boolean_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_RaiseFormClosedOnAppExit_Internal_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_RaiseFormClosingOnAppExit_Internal_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_RecreateHandleCore_Internal_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_RemoveOwnedForm_Public_Void_Form_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResetSecurityTip_Private_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResumeLayoutFromMinimize_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_RestoreWindowBoundsIfNecessary_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_RestrictedProcessNcActivate_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResumeUpdateMenuHandles_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Select_Protected_Virtual_Void_Boolean_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SelectInternal_Private_Void_Boolean_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ScaleCore_Protected_Virtual_Void_Single_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetScaledBounds_Protected_Virtual_Rectangle_Rectangle_SizeF_BoundsSpecified_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ScaleControl_Protected_Virtual_Void_SizeF_BoundsSpecified_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBoundsCore_Protected_Virtual_Void_Int32_Int32_Int32_Int32_BoundsSpecified_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyBoundsConstraints_Internal_Virtual_Rectangle_Int32_Int32_Int32_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetDefaultButton_Private_Void_IButtonControl_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetClientSizeCore_Protected_Virtual_Void_Int32_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowDialog_Public_DialogResult_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowDialog_Public_DialogResult_IWin32Window_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SuspendLayoutForMinimize_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SuspendUpdateMenuHandles_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateAutoScaleBaseSize_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateRenderSizeGrip_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateDefaultButton_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateHandleWithOwner_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateLayered_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateMenuHandles_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateMenuHandles_Private_Void_MainMenu_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateFormStyles_Internal_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_FindClosestStockType_Private_Static_Type_Type_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateToolStrip_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateMdiControlStrip_Private_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateMdiWindowListStrip_Internal_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnResizeBegin_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnResizeEnd_Protected_Virtual_New_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStyleChanged_Protected_Virtual_Void_EventArgs_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateWindowIcon_Private_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmActivate_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmEnterSizeMove_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmExitSizeMove_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmCreate_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmClose_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmEnterMenuLoop_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmEraseBkgnd_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmExitMenuLoop_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmGetMinMaxInfo_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmGetMinMaxInfoHelper_Private_Void_byref_Message_Size_Size_Rectangle_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmInitMenuPopup_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmMenuChar_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmMdiActivate_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmNcButtonDown_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmNCDestroy_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmNCHitTest_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmShowWindow_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmSysCommand_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmSize_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmUnInitMenuPopup_Private_Void_byref_Message_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WmWindowPosChanged_Private_Void_byref_Message_0;
+
     /// <summary>
     /// Static constructor that runs once, before the first use of any static member of this
     /// wrapper. Every field and method pointer read later by the wrapper's members is filled in

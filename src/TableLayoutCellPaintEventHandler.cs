@@ -27,7 +27,7 @@ public sealed class TableLayoutCellPaintEventHandler : MulticastDelegate
 		// Sender and event args may be null; they are passed to the native side as zero pointers.
 		obj[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)sender);
 		obj[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)e);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_TableLayoutCellPaintEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref intPtr2);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_TableLayoutCellPaintEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr2);
 		// A native exception comes back through the out slot rather than unwinding, so it must be
 		// checked and rethrown here or it would be silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);

@@ -36,7 +36,7 @@ public class TableLayoutColumnStyleCollection : TableLayoutStyleCollection
 		// A null owner is passed as a zero pointer; whether that is accepted is up to the native
 		// constructor.
 		obj[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)Owner);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IArrangedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref intPtr2);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IArrangedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr2);
 		// Native constructor failures surface here as managed exceptions, after the object has
 		// already been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -50,7 +50,7 @@ public class TableLayoutColumnStyleCollection : TableLayoutStyleCollection
 		nint intPtr2 = default(nint);
 		// A null argument array is what the runtime expects for a parameterless call.
 		nint* param_ = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr2);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -65,7 +65,7 @@ public class TableLayoutColumnStyleCollection : TableLayoutStyleCollection
 			nint* param_ = null;
 			// The method is resolved against the object's actual class, so an override in a native
 			// subclass is the one invoked.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_PropertyName_Internal_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr2);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_PropertyName_Internal_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// The native string is copied into a new managed string; a null native result gives
 			// null.
@@ -82,7 +82,7 @@ public class TableLayoutColumnStyleCollection : TableLayoutStyleCollection
 		nint* obj = stackalloc nint[1];
 		// A null style is passed through as a zero pointer rather than rejected here.
 		obj[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)columnStyle);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Int32_ColumnStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref intPtr2);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Int32_ColumnStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// The runtime returns the integer result boxed, so it is unboxed and read as a 32-bit
 		// value, the position the style was added at.

@@ -35,7 +35,7 @@ public class TableLayoutRowStyleCollection : TableLayoutStyleCollection
 		nint* obj = stackalloc nint[1];
 		// A null owner is passed as a zero pointer and left to the native constructor to handle.
 		obj[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)Owner);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IArrangedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref intPtr2);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IArrangedElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -47,7 +47,7 @@ public class TableLayoutRowStyleCollection : TableLayoutStyleCollection
 		nint intPtr2 = default(nint);
 		// Parameterless native constructor, so no argument buffer is allocated.
 		nint* param_ = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr2);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -62,7 +62,7 @@ public class TableLayoutRowStyleCollection : TableLayoutStyleCollection
 			nint* param_ = null;
 			// Virtual dispatch on the live object, so a native override of the property name takes
 			// effect.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_PropertyName_Internal_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr2);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_PropertyName_Internal_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// Converts the native string into a new managed copy; null maps to null.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -78,7 +78,7 @@ public class TableLayoutRowStyleCollection : TableLayoutStyleCollection
 		nint* obj = stackalloc nint[1];
 		// A null row style goes to the native side as a zero pointer.
 		obj[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)rowStyle);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Int32_RowStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref intPtr2);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Int32_RowStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// The boxed integer result is unboxed and read directly; it is the index assigned to the
 		// new style.

@@ -75,7 +75,7 @@ public class ArrangedElementCollection : Object
 		// The native object is allocated in the chained constructor first; this call then runs the
 		// native parameterless constructor on it. Any native exception is rethrown as a managed
 		// one just after.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -90,7 +90,7 @@ public class ArrangedElementCollection : Object
 		// form.
 		nint* param = stackalloc nint[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)innerList);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ArrayList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ArrayList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -105,7 +105,7 @@ public class ArrangedElementCollection : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint val = default(nint);
 			nint* param = null;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InnerList_Internal_get_ArrayList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InnerList_Internal_get_ArrayList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// A zero native pointer means the native getter returned null. Any other value is
 			// mapped through the object pool to a managed wrapper.
@@ -128,7 +128,7 @@ public class ArrangedElementCollection : Object
 		// Equals is resolved against the object's runtime class through
 		// il2cpp_object_get_virtual_method, so an override in a derived native class is the one
 		// that runs. The boxed boolean result is then unboxed.
-		nint obj2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+		nint obj2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The invoke returns a boxed value, and the unboxed pointer is read as a bool. If the
 		// native call threw, RaiseExceptionIfNecessary has already raised it, so this read never
@@ -145,7 +145,7 @@ public class ArrangedElementCollection : Object
 		nint* param = null;
 		// GetHashCode is looked up virtually in the same way as Equals, so a derived native
 		// class's override decides the hash.
-		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -159,7 +159,7 @@ public class ArrangedElementCollection : Object
 		nint* param = null;
 		// The result of a void native method is not read. Only the exception slot in val is
 		// checked.
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -172,7 +172,7 @@ public class ArrangedElementCollection : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint val = default(nint);
 			nint* param = null;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -186,7 +186,7 @@ public class ArrangedElementCollection : Object
 		nint val = default(nint);
 		nint* param = stackalloc nint[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -202,7 +202,7 @@ public class ArrangedElementCollection : Object
 			nint* param = null;
 			// IsReadOnly is dispatched virtually, so a derived native class can report a different
 			// value.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -216,7 +216,7 @@ public class ArrangedElementCollection : Object
 		nint val = default(nint);
 		nint* param = stackalloc nint[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -228,7 +228,7 @@ public class ArrangedElementCollection : Object
 		nint val = default(nint);
 		nint* param = stackalloc nint[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -242,7 +242,7 @@ public class ArrangedElementCollection : Object
 		nint* param = stackalloc nint[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		// The int that comes back from the native IndexOf is unboxed and returned unchanged.
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_IndexOf_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IList_IndexOf_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -258,7 +258,7 @@ public class ArrangedElementCollection : Object
 			nint* param = null;
 			// Count goes through virtual dispatch. The methods that call the stored method pointer
 			// directly, such as Clear, Add and IndexOf, do not.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Count_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Count_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -273,7 +273,7 @@ public class ArrangedElementCollection : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint val = default(nint);
 			nint* param = null;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// SyncRoot returns null when the native getter yields a zero pointer.
 			if (obj != 0)
@@ -293,7 +293,7 @@ public class ArrangedElementCollection : Object
 		nint* param = null;
 		// GetEnumerator is also resolved virtually. A zero result comes back as null, not as an
 		// empty enumerator.
-		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetEnumerator_Public_Virtual_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref val);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetEnumerator_Public_Virtual_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		if (obj != 0)
 		{
