@@ -1,0 +1,12 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+
+namespace Il2CppSystem.Windows.Forms;
+
+/// <summary>
+/// Enum over Int32, like the native one. src names none of its members; values come from native fields.
+/// </summary>
+[OriginalName("System.Windows.Forms.dll", "System.Windows.Forms", "ScrollEventType")]
+public enum ScrollEventType
+{
+}
