@@ -1,13 +1,10 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Versioning;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.Runtime.InteropServices;
@@ -41,8 +38,8 @@ public class ConvertEventArgs : EventArgs
         // Argument slots go in the native constructor's parameter order: the value first, then the
         // desired type.
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(desiredType);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+        *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(desiredType);
         // The wrapper is allocated by the chained constructor, and the native constructor then
         // runs on that same object.
         nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
@@ -76,7 +73,7 @@ public class ConvertEventArgs : EventArgs
             nint exception;
             // A single slot holds the new value; a null value is passed as a zero pointer.
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -1,13 +1,10 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Versioning;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.Runtime.InteropServices;
@@ -32,8 +29,8 @@ public sealed class ConvertEventHandler : MulticastDelegate
         // The argument slots follow the native Invoke signature, with the sender first and then
         // the event args.
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
-        *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(e);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sender);
+        *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
         nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_ConvertEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

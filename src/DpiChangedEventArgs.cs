@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Drawing;
 

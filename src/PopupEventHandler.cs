@@ -47,7 +47,7 @@ public sealed class PopupEventHandler : Il2CppSystem.MulticastDelegate
 
     // Operators
 
-    public static implicit operator Il2CppSystem.Windows.Forms.PopupEventHandler(Action<Il2CppSystem.Object, Il2CppSystem.Windows.Forms.PopupEventArgs> a)
+    public static implicit operator Il2CppSystem.Windows.Forms.PopupEventHandler(System.Action<Il2CppSystem.Object, Il2CppSystem.Windows.Forms.PopupEventArgs> a)
     {
         return DelegateSupport.ConvertDelegate<Il2CppSystem.Windows.Forms.PopupEventHandler>(a);
     }

@@ -48,7 +48,7 @@ public sealed class PreviewKeyDownEventHandler : Il2CppSystem.MulticastDelegate
 
     // Operators
 
-    public static implicit operator Il2CppSystem.Windows.Forms.PreviewKeyDownEventHandler(Action<Il2CppSystem.Object, Il2CppSystem.Windows.Forms.PreviewKeyDownEventArgs> a)
+    public static implicit operator Il2CppSystem.Windows.Forms.PreviewKeyDownEventHandler(System.Action<Il2CppSystem.Object, Il2CppSystem.Windows.Forms.PreviewKeyDownEventArgs> a)
     {
         // Wraps the managed callback in a native delegate of this type so native code can invoke
         // it.

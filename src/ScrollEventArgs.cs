@@ -1,9 +1,7 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace Il2CppSystem.Windows.Forms;
 
@@ -41,7 +39,7 @@ public class ScrollEventArgs : EventArgs
             IntPtr val = default(IntPtr);
             // Native exceptions are not thrown across this call. They come back through val, and
             // the line below turns them into a managed throw.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_get_Type_Public_get_ScrollEventType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_get_Type_Public_get_ScrollEventType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // The native getter returns a boxed value. Unboxing gives a pointer to the raw enum,
             // which is read with the managed ScrollEventType layout, so both sides must have the
@@ -57,7 +55,7 @@ public class ScrollEventArgs : EventArgs
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr val = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_get_NewValue_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_get_NewValue_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -70,7 +68,7 @@ public class ScrollEventArgs : EventArgs
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr val = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_get_OldValue_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_get_OldValue_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }

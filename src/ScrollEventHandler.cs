@@ -1,8 +1,6 @@
 using System;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppSystem.Windows.Forms;
@@ -41,13 +39,13 @@ public sealed class ScrollEventHandler : MulticastDelegate
         // Unlike the NotNull form used for this, null sender or e becomes a null pointer, and the
         // native handler receives that instead of a managed error.
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)e);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_ScrollEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref val);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_ScrollEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out val);
         // Surfaces a native exception thrown by any handler in the invocation list as a managed
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
-    public static implicit operator ScrollEventHandler(Action<Il2CppSystem.Object, ScrollEventArgs> a)
+    public static implicit operator ScrollEventHandler(System.Action<Il2CppSystem.Object, ScrollEventArgs> a)
     {
         // Wraps a managed Action so that native code can call it as a ScrollEventHandler.
         return DelegateSupport.ConvertDelegate<ScrollEventHandler>((System.Delegate)(object)a);
