@@ -3,7 +3,7 @@ using System.Linq;
 using Il2CppInterop.Runtime;
 using Xunit;
 
-namespace Il2CppSystem.Windows.Forms.Tests;
+namespace FormsTests;
 
 public class BindTests
 {

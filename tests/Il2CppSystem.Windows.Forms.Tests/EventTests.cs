@@ -1,9 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppSystem.Windows.Forms;
 using Xunit;
 
-namespace Il2CppSystem.Windows.Forms.Tests;
+namespace FormsTests;
 
 public class EventTests
 {
@@ -14,7 +15,7 @@ public class EventTests
         IntPtr args = IL2CPP.il2cpp_object_new(Klass);
         GamePart.Field<int>(args, IL2CPP.GetIl2CppField(Klass, "oldValue")) = oldValue;
         GamePart.Field<int>(args, IL2CPP.GetIl2CppField(Klass, "newValue")) = newValue;
-        GamePart.Field<ScrollEventType>(args, IL2CPP.GetIl2CppField(Klass, "type")) = ScrollEventType.SmallIncrement;
+        GamePart.Field<ScrollEventType>(args, IL2CPP.GetIl2CppField(Klass, "type")) = (ScrollEventType)2;
         return new ScrollEventArgs(args);
     }
 
@@ -66,7 +67,7 @@ public class EventTests
         GamePart.SetBody(IL2CPP.GetIl2CppMethodByToken(Klass, 100667858), (self, a) => GamePart.Box(GamePart.Field<ScrollEventType>(self, IL2CPP.GetIl2CppField(Klass, "type"))));
         ScrollEventArgs args = NewArgs(5, 9);
 
-        Assert.Equal(ScrollEventType.SmallIncrement, args.Type);
+        Assert.Equal((ScrollEventType)2, args.Type);
         Assert.Equal(5, args.oldValue);
         args.newValue = 11;
         Assert.Equal(11, GamePart.Field<int>(args.Pointer, IL2CPP.GetIl2CppField(Klass, "newValue")));
