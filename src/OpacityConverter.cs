@@ -31,7 +31,7 @@ public class OpacityConverter : Il2CppSystem.ComponentModel.TypeConverter
 		// constructor on it.
 		nint num = default(nint);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(OpacityConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(OpacityConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -48,7 +48,7 @@ public class OpacityConverter : Il2CppSystem.ComponentModel.TypeConverter
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(sourceType);
 		// The method is resolved on the object's actual native class, so a native override is the
 		// one that runs.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpacityConverter.NativeMethodInfoPtr_CanConvertFrom_Public_Virtual_Boolean_ITypeDescriptorContext_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpacityConverter.NativeMethodInfoPtr_CanConvertFrom_Public_Virtual_Boolean_ITypeDescriptorContext_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		// num receives any native exception. It is rethrown here as a managed exception before the
 		// result is used, because the result is not valid in that case.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -66,7 +66,7 @@ public class OpacityConverter : Il2CppSystem.ComponentModel.TypeConverter
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(culture);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpacityConverter.NativeMethodInfoPtr_ConvertFrom_Public_Virtual_Object_ITypeDescriptorContext_CultureInfo_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpacityConverter.NativeMethodInfoPtr_ConvertFrom_Public_Virtual_Object_ITypeDescriptorContext_CultureInfo_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint pointer = intPtr;
 		// A zero pointer means the native method returned null, which is passed on as null instead
@@ -90,7 +90,7 @@ public class OpacityConverter : Il2CppSystem.ComponentModel.TypeConverter
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(culture);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(value);
 		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(destinationType);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpacityConverter.NativeMethodInfoPtr_ConvertTo_Public_Virtual_Object_ITypeDescriptorContext_CultureInfo_Object_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpacityConverter.NativeMethodInfoPtr_ConvertTo_Public_Virtual_Object_ITypeDescriptorContext_CultureInfo_Object_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint pointer = intPtr;
 		if (intPtr != 0)
