@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Drawing;
-using Il2CppSystem.Runtime.Versioning;
 
 namespace Il2CppSystem.Windows.Forms;
 

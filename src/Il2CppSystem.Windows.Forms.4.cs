@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Drawing;
 using __Il2CppFullySharedGenericAny = Il2CppSystem.Object;
 using __Il2CppFullySharedGenericType = Il2CppSystem.Object;

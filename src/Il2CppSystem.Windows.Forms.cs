@@ -1,11 +1,9 @@
 #pragma warning disable CS0626
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Type = Il2CppSystem.Type;
 
 namespace Il2CppSystem.Windows.Forms {

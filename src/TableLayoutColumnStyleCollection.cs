@@ -2,9 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Attributes;
 namespace Il2CppSystem.Windows.Forms;
 
 /// <summary>

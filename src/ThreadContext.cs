@@ -1,11 +1,9 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Drawing;
-using Il2CppSystem.Security.Policy;
 using Il2CppSystem.Threading;
 
 namespace Il2CppSystem.Windows.Forms

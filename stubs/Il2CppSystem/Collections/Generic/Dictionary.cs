@@ -1,0 +1,18 @@
+// Stands in for mscorlib's System.Collections.Generic.Dictionary`2.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Collections.Generic;
+
+public class Dictionary<TKey, TValue> : Object
+{
+    static Dictionary()
+    {
+        Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2");
+    }
+
+    public Dictionary(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
