@@ -53,7 +53,7 @@ public sealed unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : u
     }
 
     public Il2CppStructArray(T[] values)
-        : this(values.Length)
+        : this((long)values.Length)
     {
         for (int i = 0; i < values.Length; i++)
             this[i] = values[i];
@@ -81,7 +81,7 @@ public sealed unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T 
     }
 
     public Il2CppReferenceArray(T[] values)
-        : this(values.Length)
+        : this((long)values.Length)
     {
         for (int i = 0; i < values.Length; i++)
             this[i] = values[i];
@@ -109,7 +109,7 @@ public sealed unsafe class Il2CppStringArray : Il2CppArrayBase<string>
     }
 
     public Il2CppStringArray(string[] values)
-        : this(values.Length)
+        : this((long)values.Length)
     {
         for (int i = 0; i < values.Length; i++)
             this[i] = values[i];

@@ -147,11 +147,7 @@ public class FormTests
         GamePart.SetBody(Method(mdiControlsKlass, 100666984), (self, a) => { children.Remove(a[0]); return IntPtr.Zero; });
         GamePart.SetBody(Method(clientKlass, 100666971), (self, a) =>
         {
-            // (long): the stand-in's Il2CppReferenceArray(T[]) takes its int length for a pointer.
-            Il2CppReferenceArray<Form> array = new Il2CppReferenceArray<Form>((long)children.Count);
-            for (int i = 0; i < children.Count; i++)
-                array[i] = new Form(children[i]);
-            return array.Pointer;
+            return new Il2CppReferenceArray<Form>(children.ConvertAll(c => new Form(c)).ToArray()).Pointer;
         });
 
         Form main = NewForm(Klass), other = NewForm(Klass), child = NewForm(Klass);
