@@ -64,8 +64,6 @@ public sealed unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : u
         get => *(T*)ElementAddress(index, sizeof(T));
         set => *(T*)ElementAddress(index, sizeof(T)) = value;
     }
-
-    public static implicit operator Il2CppStructArray<T>(T[] values) => values == null ? null : new Il2CppStructArray<T>(values);
 }
 
 public sealed unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
@@ -92,8 +90,6 @@ public sealed unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T 
         get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(*(IntPtr*)ElementAddress(index, IntPtr.Size));
         set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
     }
-
-    public static implicit operator Il2CppReferenceArray<T>(T[] values) => values == null ? null : new Il2CppReferenceArray<T>(values);
 }
 
 public sealed unsafe class Il2CppStringArray : Il2CppArrayBase<string>
@@ -120,6 +116,4 @@ public sealed unsafe class Il2CppStringArray : Il2CppArrayBase<string>
         get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(index, IntPtr.Size));
         set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
     }
-
-    public static implicit operator Il2CppStringArray(string[] values) => values == null ? null : new Il2CppStringArray(values);
 }

@@ -25,8 +25,6 @@ public readonly unsafe struct NativeArgs
 
     public T Value<T>(int index) where T : unmanaged => *(T*)slots[index];
 
-    public string String(int index) => NativeRuntime.ReadString(slots[index]);
-
     public T Object<T>(int index) where T : Il2CppObjectBase => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(slots[index]);
 }
 
@@ -56,6 +54,4 @@ public static unsafe class GamePart
     {
         return NativeRuntime.Box(NativeRuntime.GetClass("mscorlib.dll", typeof(T).Namespace, typeof(T).Name), (IntPtr)(&value), sizeof(T));
     }
-
-    public static IntPtr ClassOf(IntPtr obj) => NativeRuntime.ClassOf(obj);
 }

@@ -36,10 +36,7 @@ namespace Il2CppInterop.Runtime
         public Il2CppException(IntPtr exception)
             : base(NativeRuntime.ExceptionMessage(exception))
         {
-            NativeException = exception;
         }
-
-        public IntPtr NativeException { get; }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)
         {

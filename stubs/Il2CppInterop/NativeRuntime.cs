@@ -139,12 +139,14 @@ internal static unsafe class NativeRuntime
         }
     }
 
-    private static MethodInfo Method(IntPtr method)
+    private static MethodInfo Method(IntPtr method) => Lookup(Methods, method, "method");
+
+    private static T Lookup<T>(Dictionary<IntPtr, T> table, IntPtr handle, string kind)
     {
         lock (Gate)
         {
-            if (!Methods.TryGetValue(method, out MethodInfo info))
-                throw new InvalidOperationException($"0x{method:X} is no method handle.");
+            if (!table.TryGetValue(handle, out T info))
+                throw new InvalidOperationException($"0x{handle:X} is no {kind} handle.");
             return info;
         }
     }
@@ -270,15 +272,7 @@ internal static unsafe class NativeRuntime
 
     // Fields.
 
-    private static FieldInfo Field(IntPtr field)
-    {
-        lock (Gate)
-        {
-            if (!Fields.TryGetValue(field, out FieldInfo info))
-                throw new InvalidOperationException($"0x{field:X} is no field handle.");
-            return info;
-        }
-    }
+    private static FieldInfo Field(IntPtr field) => Lookup(Fields, field, "field");
 
     internal static int FieldOffset(IntPtr field) => Field(field).Offset;
 
