@@ -8,7 +8,7 @@ namespace Il2CppSystem.Windows.Forms;
 /// object's native class, so a native override runs. The class has no metadata token in src, so
 /// the members bind by name and signature.
 /// </summary>
-public class Control : Il2CppSystem.ComponentModel.Component
+public partial class Control : Il2CppSystem.ComponentModel.Component
 {
 	/// <summary>
 	/// The native Control.ControlCollection: a control's child list. Add and Remove dispatch

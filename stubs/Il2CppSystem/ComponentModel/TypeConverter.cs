@@ -16,6 +16,24 @@ public class TypeConverter : Object
 
     private static readonly IntPtr NativeMethodInfoPtr_ConvertTo;
 
+    private static readonly IntPtr NativeMethodInfoPtr_GetStandardValues;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetStandardValuesSupported;
+
+    /// <summary>The native TypeConverter.StandardValuesCollection, the values a converter offers.</summary>
+    public class StandardValuesCollection : Object
+    {
+        static StandardValuesCollection()
+        {
+            Il2CppClassPointerStore<StandardValuesCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, "StandardValuesCollection");
+        }
+
+        public StandardValuesCollection(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+
     static TypeConverter()
     {
         Il2CppClassPointerStore<TypeConverter>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.ComponentModel", "TypeConverter");
@@ -23,6 +41,8 @@ public class TypeConverter : Object
         NativeMethodInfoPtr_CanConvertTo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "CanConvertTo", "System.Boolean", "System.ComponentModel.ITypeDescriptorContext", "System.Type");
         NativeMethodInfoPtr_ConvertFrom = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "ConvertFrom", "System.Object", "System.ComponentModel.ITypeDescriptorContext", "System.Globalization.CultureInfo", "System.Object");
         NativeMethodInfoPtr_ConvertTo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "ConvertTo", "System.Object", "System.ComponentModel.ITypeDescriptorContext", "System.Globalization.CultureInfo", "System.Object", "System.Type");
+        NativeMethodInfoPtr_GetStandardValues = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "GetStandardValues", "System.ComponentModel.TypeConverter/StandardValuesCollection", "System.ComponentModel.ITypeDescriptorContext");
+        NativeMethodInfoPtr_GetStandardValuesSupported = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "GetStandardValuesSupported", "System.Boolean", "System.ComponentModel.ITypeDescriptorContext");
     }
 
     public TypeConverter(IntPtr pointer)
@@ -63,6 +83,20 @@ public class TypeConverter : Object
         args[2] = IL2CPP.Il2CppObjectBaseToPtr(value);
         args[3] = IL2CPP.Il2CppObjectBaseToPtr(destinationType);
         return Il2CppObjectPool.Get<Object>(InvokeVirtual(NativeMethodInfoPtr_ConvertTo, args));
+    }
+
+    public virtual unsafe StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(context);
+        return Il2CppObjectPool.Get<StandardValuesCollection>(InvokeVirtual(NativeMethodInfoPtr_GetStandardValues, args));
+    }
+
+    public virtual unsafe bool GetStandardValuesSupported(ITypeDescriptorContext context)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(context);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_GetStandardValuesSupported, args));
     }
 
     // Resolved on the object's own class, so a native override runs.
