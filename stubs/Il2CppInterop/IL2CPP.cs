@@ -47,5 +47,9 @@ public static unsafe class IL2CPP
 
     public static void il2cpp_field_static_set_value(IntPtr field, void* value) => NativeRuntime.StaticSet(field, value);
 
+    public static void il2cpp_field_get_value(IntPtr obj, IntPtr field, void* value) => NativeRuntime.FieldGet(obj, field, value);
+
+    public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value) => NativeRuntime.FieldSet(obj, field, value);
+
     public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value) => *(IntPtr*)targetAddress = value;
 }

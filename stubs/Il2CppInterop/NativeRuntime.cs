@@ -36,7 +36,10 @@ internal static unsafe class NativeRuntime
 
     private sealed class FieldInfo
     {
+        public IntPtr Class;
+        public string Name;
         public int Offset;
+        public int Size;
         public IntPtr Static;
         public int StaticSize;
     }
@@ -118,7 +121,7 @@ internal static unsafe class NativeRuntime
                     throw new InvalidOperationException("The stand-in runtime has no room for field " + key);
                 handle = NewHandle();
                 FieldByKey[key] = handle;
-                Fields[handle] = new FieldInfo { Offset = HeaderSize + SlotSize * nextField++, Static = (IntPtr)NativeMemory.AllocZeroed(SlotSize) };
+                Fields[handle] = new FieldInfo { Class = klass, Name = name, Offset = HeaderSize + SlotSize * nextField++, Static = (IntPtr)NativeMemory.AllocZeroed(SlotSize) };
             }
             return handle;
         }
@@ -275,6 +278,34 @@ internal static unsafe class NativeRuntime
     private static FieldInfo Field(IntPtr field) => Lookup(Fields, field, "field");
 
     internal static int FieldOffset(IntPtr field) => Field(field).Offset;
+
+    // An instance field holds as many bytes as its type takes, which the metadata would give: here
+    // the type of the accessor of that name on the wrapper bound to the field's class (a value
+    // type's own size, an object pointer for a reference type).
+    private static int FieldSize(IntPtr field)
+    {
+        FieldInfo info = Field(field);
+        if (info.Size == 0)
+        {
+            PropertyInfo accessor = ManagedType(info.Class)?.GetProperty(info.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly)
+                ?? throw new InvalidOperationException($"{ClassName(info.Class)}::{info.Name} has no accessor on its wrapper to give the field's type.");
+            Type type = accessor.PropertyType;
+            info.Size = type.IsValueType ? (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null) : IntPtr.Size;
+        }
+        return info.Size;
+    }
+
+    internal static void FieldGet(IntPtr obj, IntPtr field, void* value)
+    {
+        int size = FieldSize(field);
+        Buffer.MemoryCopy((void*)(obj + FieldOffset(field)), value, size, size);
+    }
+
+    internal static void FieldSet(IntPtr obj, IntPtr field, void* value)
+    {
+        int size = FieldSize(field);
+        Buffer.MemoryCopy(value, (void*)(obj + FieldOffset(field)), size, size);
+    }
 
     // A static field learns its size from what is written to it: a pointer from the wrappers' setters
     // (they hand the object itself), the value's own size from the game's part. An unwritten field
