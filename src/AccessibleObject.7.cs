@@ -4,6 +4,402 @@ namespace Il2CppSystem.Windows.Forms
 {
     public partial class AccessibleObject : Il2CppSystem.Runtime.InteropServices.StandardOleMarshalObject
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_systemIAccessible;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_systemIEnumVariant;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_enumVariant;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_systemIOleWindow;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_systemWrapper;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_accObjId;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_notificationEventAvailable;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_IAccessible_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Bounds_Public_Virtual_New_get_Rectangle_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_DefaultAction_Public_Virtual_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_EnumVariant_Private_get_IEnumVariant_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Help_Public_Virtual_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_KeyboardShortcut_Public_Virtual_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Name_Public_Virtual_New_set_Void_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Parent_Public_Virtual_New_get_AccessibleObject_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_New_get_AccessibleRole_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_State_Public_Virtual_New_get_AccessibleStates_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Value_Public_Virtual_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Value_Public_Virtual_New_set_Void_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetChild_Public_Virtual_New_AccessibleObject_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetChildCount_Public_Virtual_New_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSysChildOrder_Internal_Virtual_New_Il2CppStructArray_1_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSysChild_Internal_Virtual_New_Boolean_AccessibleNavigation_byref_AccessibleObject_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetFocused_Public_Virtual_New_AccessibleObject_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetHelpTopic_Public_Virtual_New_Int32_byref_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSelected_Public_Virtual_New_AccessibleObject_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_HitTest_Public_Virtual_New_AccessibleObject_Int32_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsIAccessibleExSupported_Internal_Virtual_New_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsPatternSupported_Internal_Virtual_New_Boolean_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_RuntimeId_Internal_Virtual_New_get_Il2CppStructArray_1_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ProviderOptions_Internal_Virtual_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_HostRawElementProvider_Internal_Virtual_New_get_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetPropertyValue_Internal_Virtual_New_Object_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsInvokePatternAvailable_Private_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetChildId_Internal_Virtual_New_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_FragmentNavigate_Internal_Virtual_New_IRawElementProviderFragment_NavigateDirection_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetEmbeddedFragmentRoots_Internal_Virtual_New_Il2CppReferenceArray_1_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetFocus_Internal_Virtual_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BoundingRectangle_Internal_Virtual_New_get_Rectangle_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_FragmentRoot_Internal_Virtual_New_get_IRawElementProviderFragmentRoot_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ElementProviderFromPoint_Internal_Virtual_New_IRawElementProviderFragment_Double_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetFocus_Internal_Virtual_New_IRawElementProviderFragment_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Expand_Internal_Virtual_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Collapse_Internal_Virtual_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ExpandCollapseState_Internal_Virtual_New_get_ExpandCollapseState_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Toggle_Internal_Virtual_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ToggleState_Internal_Virtual_New_get_ToggleState_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRowHeaders_Internal_Virtual_New_Il2CppReferenceArray_1_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetColumnHeaders_Internal_Virtual_New_Il2CppReferenceArray_1_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_RowOrColumnMajor_Internal_Virtual_New_get_RowOrColumnMajor_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRowHeaderItems_Internal_Virtual_New_Il2CppReferenceArray_1_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetColumnHeaderItems_Internal_Virtual_New_Il2CppReferenceArray_1_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetItem_Internal_Virtual_New_IRawElementProviderSimple_Int32_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_RowCount_Internal_Virtual_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ColumnCount_Internal_Virtual_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Row_Internal_Virtual_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Column_Internal_Virtual_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_RowSpan_Internal_Virtual_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ColumnSpan_Internal_Virtual_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ContainingGrid_Internal_Virtual_New_get_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Internal_Virtual_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsReadOnly_Internal_Virtual_New_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetValue_Internal_Virtual_New_Void_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetValue_Internal_Virtual_New_Void_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LargeChange_Internal_Virtual_New_get_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Maximum_Internal_Virtual_New_get_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Minimum_Internal_Virtual_New_get_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SmallChange_Internal_Virtual_New_get_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_RangeValue_Internal_Virtual_New_get_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSelection_Internal_Virtual_New_Il2CppReferenceArray_1_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CanSelectMultiple_Internal_Virtual_New_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsSelectionRequired_Internal_Virtual_New_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_SelectItem_Internal_Virtual_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddToSelection_Internal_Virtual_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_RemoveFromSelection_Internal_Virtual_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsItemSelected_Internal_Virtual_New_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ItemSelectionContainer_Internal_Virtual_New_get_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IServiceProvider_QueryService_Private_Virtual_Final_New_Int32_byref_Guid_byref_Guid_byref_IntPtr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IAccessibleEx_GetObjectForChild_Private_Virtual_Final_New_Object_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetObjectForChild_Internal_Virtual_New_Object_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IAccessibleEx_GetIAccessiblePair_Private_Virtual_Final_New_Int32_byref_Object_byref_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IAccessibleEx_GetRuntimeId_Private_Virtual_Final_New_Il2CppStructArray_1_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IAccessibleEx_ConvertReturnedElement_Private_Virtual_Final_New_Int32_Object_byref_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderSimple_get_ProviderOptions_Private_Virtual_Final_New_get_ProviderOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderSimple_get_HostRawElementProvider_Private_Virtual_Final_New_get_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderSimple_GetPatternProvider_Private_Virtual_Final_New_Object_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderSimple_GetPropertyValue_Private_Virtual_Final_New_Object_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderFragment_Navigate_Private_Virtual_Final_New_Object_NavigateDirection_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderFragment_GetRuntimeId_Private_Virtual_Final_New_Il2CppStructArray_1_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderFragment_GetEmbeddedFragmentRoots_Private_Virtual_Final_New_Il2CppReferenceArray_1_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderFragment_SetFocus_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderFragment_get_BoundingRectangle_Private_Virtual_Final_New_get_UiaRect_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderFragment_get_FragmentRoot_Private_Virtual_Final_New_get_IRawElementProviderFragmentRoot_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderFragmentRoot_ElementProviderFromPoint_Private_Virtual_Final_New_Object_Double_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRawElementProviderFragmentRoot_GetFocus_Private_Virtual_Final_New_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_get_DefaultAction_Private_Virtual_Final_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_get_Description_Private_Virtual_Final_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_get_Help_Private_Virtual_Final_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_get_KeyboardShortcut_Private_Virtual_Final_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_get_Name_Private_Virtual_Final_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_get_Role_Private_Virtual_Final_New_get_UInt32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_get_State_Private_Virtual_Final_New_get_UInt32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_get_Value_Private_Virtual_Final_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_get_ChildId_Private_Virtual_Final_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_DoDefaultAction_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_GetIAccessible_Private_Virtual_Final_New_IAccessible_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_GetSelection_Private_Virtual_Final_New_Il2CppReferenceArray_1_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_Select_Private_Virtual_Final_New_Void_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ILegacyIAccessibleProvider_SetValue_Private_Virtual_Final_New_Void_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IExpandCollapseProvider_Expand_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IExpandCollapseProvider_Collapse_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IExpandCollapseProvider_get_ExpandCollapseState_Private_Virtual_Final_New_get_ExpandCollapseState_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IInvokeProvider_Invoke_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IValueProvider_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IValueProvider_get_Value_Private_Virtual_Final_New_get_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IValueProvider_SetValue_Private_Virtual_Final_New_Void_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IToggleProvider_Toggle_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IToggleProvider_get_ToggleState_Private_Virtual_Final_New_get_ToggleState_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ITableProvider_GetRowHeaders_Private_Virtual_Final_New_Il2CppReferenceArray_1_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ITableProvider_GetColumnHeaders_Private_Virtual_Final_New_Il2CppReferenceArray_1_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ITableProvider_get_RowOrColumnMajor_Private_Virtual_Final_New_get_RowOrColumnMajor_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ITableItemProvider_GetRowHeaderItems_Private_Virtual_Final_New_Il2CppReferenceArray_1_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ITableItemProvider_GetColumnHeaderItems_Private_Virtual_Final_New_Il2CppReferenceArray_1_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IGridProvider_GetItem_Private_Virtual_Final_New_Object_Int32_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IGridProvider_get_RowCount_Private_Virtual_Final_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IGridProvider_get_ColumnCount_Private_Virtual_Final_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IGridItemProvider_get_Row_Private_Virtual_Final_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IGridItemProvider_get_Column_Private_Virtual_Final_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IGridItemProvider_get_RowSpan_Private_Virtual_Final_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IGridItemProvider_get_ColumnSpan_Private_Virtual_Final_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IGridItemProvider_get_ContainingGrid_Private_Virtual_Final_New_get_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_accDoDefaultAction_Private_Virtual_Final_New_Void_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_accHitTest_Private_Virtual_Final_New_Object_Int32_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_accLocation_Private_Virtual_Final_New_Void_byref_Int32_byref_Int32_byref_Int32_byref_Int32_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_accNavigate_Private_Virtual_Final_New_Object_Int32_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_accSelect_Private_Virtual_Final_New_Void_Int32_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_DoDefaultAction_Public_Virtual_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accChild_Private_Virtual_Final_New_Object_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accChildCount_Private_Virtual_Final_New_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accDefaultAction_Private_Virtual_Final_New_String_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accDescription_Private_Virtual_Final_New_String_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetAccessibleChild_Private_AccessibleObject_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accFocus_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accHelp_Private_Virtual_Final_New_String_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accHelpTopic_Private_Virtual_Final_New_Int32_byref_String_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accKeyboardShortcut_Private_Virtual_Final_New_String_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_accKeyboardShortcutInternal_Internal_Virtual_New_String_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accName_Private_Virtual_Final_New_String_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_accNameInternal_Internal_Virtual_New_String_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accParent_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accRole_Private_Virtual_Final_New_Object_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accSelection_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accState_Private_Virtual_Final_New_Object_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_get_accValue_Private_Virtual_Final_New_String_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_set_accName_Private_Virtual_Final_New_Void_Object_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Accessibility_IAccessible_set_accValue_Private_Virtual_Final_New_Void_Object_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IOleWindow_GetWindow_Private_Virtual_Final_New_Int32_byref_IntPtr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IOleWindow_ContextSensitiveHelp_Private_Virtual_Final_New_Void_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IEnumVariant_Clone_Private_Virtual_Final_New_Void_Il2CppReferenceArray_1_IEnumVariant_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IEnumVariant_Next_Private_Virtual_Final_New_Int32_Int32_IntPtr_Il2CppStructArray_1_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IEnumVariant_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IEnumVariant_Skip_Private_Virtual_Final_New_Void_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Navigate_Public_Virtual_New_AccessibleObject_AccessibleNavigation_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Select_Public_Virtual_New_Void_AccessibleSelection_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_AsVariant_Private_Object_AccessibleObject_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_AsIAccessible_Private_IAccessible_AccessibleObject_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AccessibleObjectId_Internal_get_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_AccessibleObjectId_Internal_set_Void_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsClientObject_Internal_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsNonClientObject_Internal_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSystemIAccessibleInternal_Internal_IAccessible_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_UseStdAccessibleObjects_Protected_Void_IntPtr_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_UseStdAccessibleObjects_Protected_Void_IntPtr_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_SysNavigate_Private_Boolean_Int32_Object_byref_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ValidateChildID_Internal_Void_byref_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_WrapIAccessible_Private_AccessibleObject_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRangeValueProvider_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRangeValueProvider_get_LargeChange_Private_Virtual_Final_New_get_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRangeValueProvider_get_Maximum_Private_Virtual_Final_New_get_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRangeValueProvider_get_Minimum_Private_Virtual_Final_New_get_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRangeValueProvider_get_SmallChange_Private_Virtual_Final_New_get_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRangeValueProvider_get_Value_Private_Virtual_Final_New_get_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IRangeValueProvider_SetValue_Private_Virtual_Final_New_Void_Double_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ISelectionProvider_GetSelection_Private_Virtual_Final_New_Il2CppReferenceArray_1_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ISelectionProvider_get_CanSelectMultiple_Private_Virtual_Final_New_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ISelectionProvider_get_IsSelectionRequired_Private_Virtual_Final_New_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ISelectionItemProvider_Select_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ISelectionItemProvider_AddToSelection_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ISelectionItemProvider_RemoveFromSelection_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ISelectionItemProvider_get_IsSelected_Private_Virtual_Final_New_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_ISelectionItemProvider_get_SelectionContainer_Private_Virtual_Final_New_get_IRawElementProviderSimple_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_RaiseLiveRegionChanged_Public_Virtual_New_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_RaiseAutomationEvent_Internal_Boolean_Int32_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Windows_Forms_UnsafeNativeMethods_IScrollItemProvider_ScrollIntoView_Private_Virtual_Final_New_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ScrollIntoView_Internal_Virtual_New_Void_0;
+
         /// <summary>
         /// Binds the accessibility proxy to its native class. A static constructor runs at most
         /// once, before the first access to any static member and before the first instance is
