@@ -39,7 +39,7 @@ public sealed class ButtonRenderer : Object
 			nint exc = default(nint);
 			// This is a static method, so the instance pointer is zero and no arguments are
 			// passed.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenderWithVisualStyles_Private_Static_get_Boolean_0, (nint)0, null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenderWithVisualStyles_Private_Static_get_Boolean_0, (nint)0, null, out exc);
 			// This must run before unboxing: when the native call throws, there is no boolean
 			// result to read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

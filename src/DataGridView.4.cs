@@ -2,10 +2,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using System;
 using Il2CppSystem.Windows.Forms;
-using Il2CppSystem.Reflection;
 
 namespace Il2CppSystem.Windows.Forms
 {

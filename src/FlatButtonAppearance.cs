@@ -1,9 +1,7 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -187,7 +185,7 @@ public class FlatButtonAppearance : Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			uint intPtr2 = IL2CPP.il2cpp_field_get_offset(FlatButtonAppearance.NativeFieldInfoPtr_owner);
+			uint intPtr2 = (uint)IL2CPP.il2cpp_field_get_offset(FlatButtonAppearance.NativeFieldInfoPtr_owner);
 			// The store goes through the GC write barrier because it writes a reference into a
 			// heap object. A plain pointer write could leave the collector unaware of the new
 			// reference.

@@ -2,16 +2,13 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.ComponentModel;
-using Il2CppSystem.ComponentModel.Design.Serialization;
 using Il2CppSystem.Collections;
 using Il2CppSystem.IO;
-using Il2CppSystem.Text;
 
 namespace Il2CppSystem.Windows.Forms {
     public partial class ListBox {

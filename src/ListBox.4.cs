@@ -9,8 +9,6 @@ using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Text;
-using Il2CppSystem.Text.RegularExpressions;
 
 namespace Il2CppSystem.Windows.Forms
 {

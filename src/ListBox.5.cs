@@ -1,19 +1,12 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
 using Il2CppSystem.Configuration;
 using Il2CppSystem.Drawing;
 using Il2CppSystem.Runtime;
-using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Runtime.InteropServices;
-using Il2CppSystem.Runtime.Remoting;
-using Il2CppSystem.Runtime.Remoting.Contexts;
-using Il2CppSystem.Text;
-using Il2CppSystem.Reflection;
 namespace Il2CppSystem.Windows.Forms;
 
 public partial class ListBox : ListControl

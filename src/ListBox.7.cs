@@ -200,64 +200,6 @@ public partial class ListBox : ListControl
 
 	public partial class IntegerCollection : Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_owner;
-
-		private static readonly IntPtr NativeFieldInfoPtr_innerArray;
-
-		private static readonly IntPtr NativeFieldInfoPtr_count;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ListBox_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IList_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IList_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Boolean_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IList_Contains_Private_Virtual_Final_New_Boolean_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IndexOf_Public_Int32_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IList_IndexOf_Private_Virtual_Final_New_Int32_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_AddInternal_Private_Int32_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Add_Public_Int32_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_EnsureSpace_Private_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IList_Clear_Private_Virtual_Final_New_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IList_Insert_Private_Virtual_Final_New_Void_Int32_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IList_Remove_Private_Virtual_Final_New_Void_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IList_RemoveAt_Private_Virtual_Final_New_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Remove_Public_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_RemoveAt_Public_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_get_Int32_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IList_get_Item_Private_Virtual_Final_New_get_Object_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IList_set_Item_Private_Virtual_Final_New_set_Void_Int32_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CopyTo_Public_Virtual_Final_New_Void_Array_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-
 		[CallerCount(82)]
 		[CachedScanResults(RefRangeStart = 36518, RefRangeEnd = 36600, XrefRangeStart = 36518, XrefRangeEnd = 36600, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe IntegerCollection(ListBox owner)

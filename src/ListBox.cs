@@ -9,8 +9,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Drawing;
 using Il2CppSystem.Runtime.InteropServices;
-using Il2CppSystem.Security.Permissions;
-using Il2CppSystem.Reflection;
 
 namespace Il2CppSystem.Windows.Forms;
 

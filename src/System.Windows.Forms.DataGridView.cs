@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using System.Reflection;
 
 namespace Il2CppSystem.Windows.Forms;
@@ -7,7 +6,6 @@ namespace Il2CppSystem.Windows.Forms;
 /// <summary>
 ///  Displays data in a customizable grid.
 /// </summary>
-[DefaultMember("Item")]
 public unsafe partial class DataGridView : Control
 {
     /// <summary>

@@ -2,14 +2,12 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Xml;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 #if NET6_0 || NET472
 #endif
 

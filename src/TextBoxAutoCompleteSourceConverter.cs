@@ -1,9 +1,7 @@
 using System;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common.Attributes;
 #pragma warning disable CS0109
 
