@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Specialized;
 using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Drawing;
 using Il2CppSystem.Windows.Forms;
 using Il2CppSystem.Windows.Forms.ButtonInternal;
 using Xunit;
