@@ -122,6 +122,8 @@ public partial class Control : Il2CppSystem.ComponentModel.Component
 
 	private static readonly nint NativeMethodInfoPtr_CreateControlsInstance_Protected_Virtual_New_ControlCollection_0;
 
+	private static readonly nint NativeMethodInfoPtr_CreateAccessibilityInstance_Protected_Virtual_New_AccessibleObject_0;
+
 	private static readonly nint NativeMethodInfoPtr_CanProcessMnemonic_Internal_Virtual_New_Boolean_0;
 
 	private static readonly nint NativeMethodInfoPtr_CanSelectCore_Internal_Virtual_New_Boolean_0;
@@ -234,6 +236,7 @@ public partial class Control : Il2CppSystem.ComponentModel.Component
 		NativeMethodInfoPtr_CreateHandle_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "CreateHandle", "System.Void");
 		NativeMethodInfoPtr_RecreateHandleCore_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "RecreateHandleCore", "System.Void");
 		NativeMethodInfoPtr_CreateControlsInstance_Protected_Virtual_New_ControlCollection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "CreateControlsInstance", "System.Windows.Forms.Control+ControlCollection");
+		NativeMethodInfoPtr_CreateAccessibilityInstance_Protected_Virtual_New_AccessibleObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "CreateAccessibilityInstance", "System.Windows.Forms.AccessibleObject");
 		NativeMethodInfoPtr_CanProcessMnemonic_Internal_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "CanProcessMnemonic", "System.Boolean");
 		NativeMethodInfoPtr_CanSelectCore_Internal_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "CanSelectCore", "System.Boolean");
 		NativeMethodInfoPtr_AssignParent_Internal_Virtual_New_Void_Control_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "AssignParent", "System.Void", "System.Windows.Forms.Control");
@@ -621,6 +624,14 @@ public partial class Control : Il2CppSystem.ComponentModel.Component
 		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateControlsInstance_Protected_Virtual_New_ControlCollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (result == 0) ? null : Il2CppObjectPool.Get<Control.ControlCollection>(result);
+	}
+
+	public unsafe virtual AccessibleObject CreateAccessibilityInstance()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAccessibilityInstance_Protected_Virtual_New_AccessibleObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == 0) ? null : Il2CppObjectPool.Get<AccessibleObject>(result);
 	}
 
 	public unsafe virtual bool CanProcessMnemonic()

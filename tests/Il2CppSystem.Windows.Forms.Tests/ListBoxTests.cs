@@ -110,6 +110,33 @@ public class ListBoxTests
     }
 
     [Fact]
+    public void AListBoxsAccessibleObjectsReachTheGame()
+    {
+        IntPtr owner = Field<ListBox.ListBoxAccessibleObject>("owner"), itemOwner = Field<ListBox.ListBoxAccessibleObject.ListBoxItemAccessibleObject>("owner");
+        IntPtr childId = Field<ListBox.ListBoxAccessibleObject.ListBoxItemAccessibleObject>("childId"), scrolledTo = Field<ListBox>("topIndex");
+        GamePart.SetBody(Method<ListBox>(100666780), (self, a) => new ListBox.ListBoxAccessibleObject(new ListBox(self)).Pointer);
+        GamePart.SetBody(Method<ListBox.ListBoxAccessibleObject>(100666898), (self, a) => { GamePart.Field<IntPtr>(self, owner) = a[0]; return IntPtr.Zero; });
+        GamePart.SetBody(Method<ListBox.ListBoxAccessibleObject>(100666899), (self, a) => GamePart.Box(GamePart.Field<IntPtr>(self, owner) != IntPtr.Zero));
+        GamePart.SetBody(Method<ListBox.ListBoxAccessibleObject.ListBoxItemAccessibleObject>(100666903), (self, a) => GamePart.Box(false));
+        GamePart.SetBody(Method<ListBox.ListBoxAccessibleObject.ListBoxItemAccessibleObject>(100666905), (self, a) =>
+        {
+            GamePart.Field<int>(GamePart.Field<IntPtr>(self, itemOwner), scrolledTo) = GamePart.Field<int>(self, childId) - 1;
+            return IntPtr.Zero;
+        });
+
+        ListBox list = new ListBox(NewNative<ListBox>());
+        AccessibleObject accessible = list.CreateAccessibilityInstance();
+        ListBox.ListBoxAccessibleObject.ListBoxItemAccessibleObject item = new ListBox.ListBoxAccessibleObject.ListBoxItemAccessibleObject(NewNative<ListBox.ListBoxAccessibleObject.ListBoxItemAccessibleObject>()) { owner = list, childId = 3 };
+        item.ScrollIntoView();
+
+        ListBox.ListBoxAccessibleObject listAccessible = Assert.IsType<ListBox.ListBoxAccessibleObject>(accessible);
+        Assert.Equal(list.Pointer, listAccessible.owner.Pointer);
+        Assert.True(listAccessible.IsIAccessibleExSupported());
+        Assert.False(item.IsIAccessibleExSupported());
+        Assert.Equal(2, GamePart.Field<int>(list.Pointer, scrolledTo));
+    }
+
+    [Fact]
     public void AListBoxsInnerCollectionsEnumerateWhatTheGameHolds()
     {
         PlayTheListBox();
