@@ -24,7 +24,7 @@ public sealed class Clipboard : Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(formats);
 		nint exc = default(nint);
 		// This is a static method, so the instance pointer passed is zero.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFormatValid_Internal_Static_Boolean_Il2CppStringArray_0, (nint)0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFormatValid_Internal_Static_Boolean_Il2CppStringArray_0, (nint)0, (void**)ptr, out exc);
 		// A native exception is rethrown as a managed one before the result is unboxed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -39,7 +39,7 @@ public sealed class Clipboard : Object
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(formats);
 		nint exc = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFormatValid_Internal_Static_Boolean_Il2CppStructArray_1_FORMATETC_0, (nint)0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFormatValid_Internal_Static_Boolean_Il2CppStructArray_1_FORMATETC_0, (nint)0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
 	}
