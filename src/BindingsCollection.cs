@@ -6,7 +6,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.Windows.Forms;
@@ -133,7 +132,7 @@ public unsafe class BindingsCollection : BaseCollection
         void** __args = null;
         // Any native exception is returned through exc rather than thrown, so every call is
         // followed by a check that rethrows it as a managed exception.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, Il2CppObjectPtr, (void**)__args, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -148,7 +147,7 @@ public unsafe class BindingsCollection : BaseCollection
             void** __args = null;
             // Count is resolved through the object's own virtual table, so a native subclass
             // override runs instead of this class's implementation.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Virtual_get_Int32_0), Il2CppObjectPtr, (void**)__args, out exc);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Virtual_get_Int32_0), Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns the int boxed, so the result must be unboxed and read
             // through an int pointer; reading ret directly would yield the box address.
@@ -165,7 +164,7 @@ public unsafe class BindingsCollection : BaseCollection
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc;
             void** __args = null;
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_List_Protected_Virtual_get_ArrayList_0), Il2CppObjectPtr, (void**)__args, out exc);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_List_Protected_Virtual_get_ArrayList_0), Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero return means the native List was null and is reported as null.
             return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ArrayList>(ret);
@@ -181,10 +180,10 @@ public unsafe class BindingsCollection : BaseCollection
         // A single argument slot on the stack holds the native pointer of binding; a null binding
         // is passed as a zero pointer and left to the native method to handle.
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(binding);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(binding);
         // Add is invoked through the fixed method handle, not a virtual lookup, so it always runs
         // this class's native Add; overriding behavior goes through AddCore instead.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_FamOrAssem_Void_Binding_0, Il2CppObjectPtr, (void**)__args, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_FamOrAssem_Void_Binding_0, Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -195,10 +194,10 @@ public unsafe class BindingsCollection : BaseCollection
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(dataBinding);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dataBinding);
         // AddCore is dispatched virtually on the native object, so overrides in native subclasses
         // take effect.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddCore_Protected_Virtual_New_Void_Binding_0), Il2CppObjectPtr, (void**)__args, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddCore_Protected_Virtual_New_Void_Binding_0), Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -209,10 +208,10 @@ public unsafe class BindingsCollection : BaseCollection
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         // Adds the handler to the native CollectionChanging event; removing needs the same handler
         // object to match.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_CollectionChanging_Public_add_Void_CollectionChangeEventHandler_0, Il2CppObjectPtr, (void**)__args, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_CollectionChanging_Public_add_Void_CollectionChangeEventHandler_0, Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -223,8 +222,8 @@ public unsafe class BindingsCollection : BaseCollection
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_CollectionChanging_Public_rem_Void_CollectionChangeEventHandler_0, Il2CppObjectPtr, (void**)__args, out exc);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_CollectionChanging_Public_rem_Void_CollectionChangeEventHandler_0, Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -235,8 +234,8 @@ public unsafe class BindingsCollection : BaseCollection
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_CollectionChanged_Public_add_Void_CollectionChangeEventHandler_0, Il2CppObjectPtr, (void**)__args, out exc);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_CollectionChanged_Public_add_Void_CollectionChangeEventHandler_0, Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -247,8 +246,8 @@ public unsafe class BindingsCollection : BaseCollection
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_CollectionChanged_Public_rem_Void_CollectionChangeEventHandler_0, Il2CppObjectPtr, (void**)__args, out exc);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_CollectionChanged_Public_rem_Void_CollectionChangeEventHandler_0, Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -260,7 +259,7 @@ public unsafe class BindingsCollection : BaseCollection
         System.IntPtr exc;
         void** __args = null;
         // Clear is bound to the fixed handle, while ClearCore is dispatched virtually.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_FamOrAssem_Void_0, Il2CppObjectPtr, (void**)__args, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_FamOrAssem_Void_0, Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -271,7 +270,7 @@ public unsafe class BindingsCollection : BaseCollection
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         void** __args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ClearCore_Protected_Virtual_New_Void_0), Il2CppObjectPtr, (void**)__args, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ClearCore_Protected_Virtual_New_Void_0), Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -281,9 +280,9 @@ public unsafe class BindingsCollection : BaseCollection
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
         // A null e is passed to the native handler as a zero pointer.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCollectionChanging_Protected_Virtual_New_Void_CollectionChangeEventArgs_0), Il2CppObjectPtr, (void**)__args, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCollectionChanging_Protected_Virtual_New_Void_CollectionChangeEventArgs_0), Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -293,8 +292,8 @@ public unsafe class BindingsCollection : BaseCollection
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(ccevent);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCollectionChanged_Protected_Virtual_New_Void_CollectionChangeEventArgs_0), Il2CppObjectPtr, (void**)__args, out exc);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ccevent);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCollectionChanged_Protected_Virtual_New_Void_CollectionChangeEventArgs_0), Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -305,9 +304,9 @@ public unsafe class BindingsCollection : BaseCollection
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(binding);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(binding);
         // Remove uses the fixed handle; RemoveCore below is the virtually dispatched step.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_FamOrAssem_Void_Binding_0, Il2CppObjectPtr, (void**)__args, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_FamOrAssem_Void_Binding_0, Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -318,10 +317,10 @@ public unsafe class BindingsCollection : BaseCollection
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(dataBinding);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dataBinding);
         // RemoveCore is dispatched virtually on the native object, so native subclass overrides
         // run.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveCore_Protected_Virtual_New_Void_Binding_0), Il2CppObjectPtr, (void**)__args, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveCore_Protected_Virtual_New_Void_Binding_0), Pointer, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
