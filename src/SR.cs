@@ -78,7 +78,7 @@ public sealed class SR : global::Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		void** parms = null;
-		IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)parms, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -90,7 +90,7 @@ public sealed class SR : global::Il2CppSystem.Object
 		void** parms = null;
 		// The static call passes IntPtr.Zero as the instance and null as parms, because the native
 		// method takes no arguments.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_GetLoader_Private_Static_SR_0, global::System.IntPtr.Zero, (void**)(void*)parms, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_GetLoader_Private_Static_SR_0, global::System.IntPtr.Zero, (void**)(void*)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (!(intPtr == global::System.IntPtr.Zero)) ? Il2CppObjectPool.Get<SR>(intPtr) : null;
 	}
@@ -103,7 +103,7 @@ public sealed class SR : global::Il2CppSystem.Object
 		{
 			nint exc = default(nint);
 			void** parms = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_get_Culture_Private_Static_get_CultureInfo_0, global::System.IntPtr.Zero, (void**)(void*)parms, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_get_Culture_Private_Static_get_CultureInfo_0, global::System.IntPtr.Zero, (void**)(void*)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (!(intPtr == global::System.IntPtr.Zero)) ? Il2CppObjectPool.Get<CultureInfo>(intPtr) : null;
 		}
@@ -125,7 +125,7 @@ public sealed class SR : global::Il2CppSystem.Object
 		// Uses the nullable conversion, though args is never null at this point because of the
 		// check above.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_GetString_Public_Static_String_String_Il2CppReferenceArray_1_Object_0, global::System.IntPtr.Zero, (void**)(void*)ptr, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_GetString_Public_Static_String_String_Il2CppReferenceArray_1_Object_0, global::System.IntPtr.Zero, (void**)(void*)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -137,7 +137,7 @@ public sealed class SR : global::Il2CppSystem.Object
 		nint exc = default(nint);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_GetString_Public_Static_String_String_0, global::System.IntPtr.Zero, (void**)(void*)ptr, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_GetString_Public_Static_String_String_0, global::System.IntPtr.Zero, (void**)(void*)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -149,7 +149,7 @@ public sealed class SR : global::Il2CppSystem.Object
 		nint exc = default(nint);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_GetObject_Public_Static_Object_String_0, global::System.IntPtr.Zero, (void**)(void*)ptr, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(SR.NativeMethodInfoPtr_GetObject_Public_Static_Object_String_0, global::System.IntPtr.Zero, (void**)(void*)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Returns the boxed native resource as a base Object wrapper. Callers must cast it to the
 		// expected type, and get null if the native side returns none.

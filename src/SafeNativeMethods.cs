@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
@@ -64,7 +63,6 @@ public abstract unsafe class SafeNativeMethods : Il2CppSystem.Object
     /// Wrapper for a runtime interface type. The sixteen methods take no arguments and are invoked
     /// by slot, with no typed signatures.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport]
     public unsafe class IFontDisp : Il2CppObjectBase
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Abstract_Virtual_New_Void_0;
