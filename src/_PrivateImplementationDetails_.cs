@@ -104,7 +104,7 @@ namespace Il2CppSystem.Windows.Forms
         /// Each nested struct stands for a fixed-size native data block; the number in its native
         /// name is its size in bytes, and the static constructor only binds the class pointer.
         /// </summary>
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 6)]
         [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=6")]
         public struct ValueTypeNPrivateSealed0
         {
@@ -116,7 +116,7 @@ namespace Il2CppSystem.Windows.Forms
             }
         }
         
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 20)]
         [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=20")]
         public struct ValueTypeNPrivateSealed1
         {
@@ -126,7 +126,7 @@ namespace Il2CppSystem.Windows.Forms
             }
         }
         
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 24)]
         [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=24")]
         public struct ValueTypeNPrivateSealed2
         {
@@ -136,7 +136,7 @@ namespace Il2CppSystem.Windows.Forms
             }
         }
         
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 28)]
         [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=28")]
         public struct ValueTypeNPrivateSealed3
         {
@@ -146,7 +146,7 @@ namespace Il2CppSystem.Windows.Forms
             }
         }
         
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 40)]
         [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=40")]
         public struct ValueTypeNPrivateSealed4
         {
@@ -156,7 +156,7 @@ namespace Il2CppSystem.Windows.Forms
             }
         }
         
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 44)]
         [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=44")]
         public struct ValueTypeNPrivateSealed5
         {
@@ -166,7 +166,7 @@ namespace Il2CppSystem.Windows.Forms
             }
         }
         
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 280)]
         [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=280")]
         public struct ValueTypeNPrivateSealed6
         {
