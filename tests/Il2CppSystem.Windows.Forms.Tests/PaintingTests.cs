@@ -33,7 +33,7 @@ public class PaintingTests
     public unsafe void ControlPaintTextRendererAndTheGdiWrappersComputeInTheGame()
     {
         IntPtr m00 = Field<ColorMatrix>("matrix00"), graphics = Field<WindowsGraphics>("graphics"), regionHandle = Field<WindowsRegion>("nativeHandle");
-        IntPtr brushColor = IL2CPP.GetIl2CppField(Klass<WindowsSolidBrush>(), "color"), nativeRegion = Field<Region>("nativeRegion");
+        IntPtr brushColor = Field<WindowsSolidBrush>("color"), nativeRegion = Field<Region>("nativeRegion");
         Font font = new Font(NewNative<Font>());
         Bitmap bitmap = new Bitmap(NewNative<Bitmap>());
         Graphics g = new Graphics(NewNative<Graphics>());
