@@ -73,7 +73,7 @@ public class CursorConverter : Il2CppSystem.ComponentModel.TypeConverter
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35523, XrefRangeEnd = 35538, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool CanConvertFrom(ComponentModel.ITypeDescriptorContext context, Type sourceType)
+	public override unsafe bool CanConvertFrom(Il2CppSystem.ComponentModel.ITypeDescriptorContext context, Type sourceType)
 	{
 		// This throws early when the wrapper has no native object, before any argument is
 		// marshalled.
@@ -97,7 +97,7 @@ public class CursorConverter : Il2CppSystem.ComponentModel.TypeConverter
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35538, XrefRangeEnd = 35553, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool CanConvertTo(ComponentModel.ITypeDescriptorContext context, Type destinationType)
+	public override unsafe bool CanConvertTo(Il2CppSystem.ComponentModel.ITypeDescriptorContext context, Type destinationType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr ptr;
@@ -111,7 +111,7 @@ public class CursorConverter : Il2CppSystem.ComponentModel.TypeConverter
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35553, XrefRangeEnd = 35562, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Object ConvertFrom(ComponentModel.ITypeDescriptorContext context, CultureInfo culture, Il2CppSystem.Object value)
+	public override unsafe Il2CppSystem.Object ConvertFrom(Il2CppSystem.ComponentModel.ITypeDescriptorContext context, CultureInfo culture, Il2CppSystem.Object value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr ptr;
@@ -132,7 +132,7 @@ public class CursorConverter : Il2CppSystem.ComponentModel.TypeConverter
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35562, XrefRangeEnd = 35584, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Object ConvertTo(ComponentModel.ITypeDescriptorContext context, CultureInfo culture, Il2CppSystem.Object value, Type destinationType)
+	public override unsafe Il2CppSystem.Object ConvertTo(Il2CppSystem.ComponentModel.ITypeDescriptorContext context, CultureInfo culture, Il2CppSystem.Object value, Type destinationType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr ptr;
@@ -173,7 +173,7 @@ public class CursorConverter : Il2CppSystem.ComponentModel.TypeConverter
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35594, XrefRangeEnd = 35605, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe TypeConverter.StandardValuesCollection GetStandardValues(ComponentModel.ITypeDescriptorContext context)
+	public override unsafe TypeConverter.StandardValuesCollection GetStandardValues(Il2CppSystem.ComponentModel.ITypeDescriptorContext context)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr ptr;
@@ -192,7 +192,7 @@ public class CursorConverter : Il2CppSystem.ComponentModel.TypeConverter
 
 	[Il2CppInterop.Common.Attributes.CallerCount(10)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11484, RefRangeEnd = 11494, XrefRangeStart = 11484, XrefRangeEnd = 11494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool GetStandardValuesSupported(ComponentModel.ITypeDescriptorContext context)
+	public override unsafe bool GetStandardValuesSupported(Il2CppSystem.ComponentModel.ITypeDescriptorContext context)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr ptr;

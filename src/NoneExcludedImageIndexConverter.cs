@@ -29,7 +29,7 @@ public sealed class NoneExcludedImageIndexConverter : ImageIndexConverter
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			void** ptr = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NoneExcludedImageIndexConverter.NativeMethodInfoPtr_get_IncludeNoneAsStandardValue_Protected_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NoneExcludedImageIndexConverter.NativeMethodInfoPtr_get_IncludeNoneAsStandardValue_Protected_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The invoke returns the bool boxed; only its first byte is read, and any nonzero
 			// value counts as true.
@@ -44,7 +44,7 @@ public sealed class NoneExcludedImageIndexConverter : ImageIndexConverter
 	{
 		nint num = default(nint);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NoneExcludedImageIndexConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NoneExcludedImageIndexConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

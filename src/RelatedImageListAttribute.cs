@@ -39,7 +39,7 @@ public sealed class RelatedImageListAttribute : Attribute
 		nint exc = default(nint);
 		void** num = stackalloc void*[1];
 		*num = (void*)IL2CPP.ManagedStringToIl2Cpp(relatedImageList);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)num, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)num, out exc);
 		// Rethrows any exception the native constructor reported as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -73,7 +73,7 @@ public sealed class RelatedImageListAttribute : Attribute
 			nint exc = default(nint);
 			// The getter takes no arguments, so no argument array is passed.
 			void** param = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RelatedImageList_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RelatedImageList_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}

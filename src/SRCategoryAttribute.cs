@@ -25,7 +25,7 @@ public sealed class SRCategoryAttribute : global::Il2CppSystem.ComponentModel.Ca
 		nint exc = default(nint);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(category);
-		IL2CPP.il2cpp_runtime_invoke(SRCategoryAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SRCategoryAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)ptr, out exc);
 		// A native exception is raised here as a managed exception only after the call returns, so
 		// the constructor throws instead of leaving a half-built wrapper.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -41,7 +41,7 @@ public sealed class SRCategoryAttribute : global::Il2CppSystem.ComponentModel.Ca
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 		// The native GetLocalizedString is virtual, so invoking through this object's pointer
 		// dispatches to whatever override the native object actually has.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(SRCategoryAttribute.NativeMethodInfoPtr_GetLocalizedString_Protected_Virtual_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)ptr, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(SRCategoryAttribute.NativeMethodInfoPtr_GetLocalizedString_Protected_Virtual_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}

@@ -6,16 +6,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.IO;
 using System;
-using Byte = Il2CppSystem.Byte;
-using Char = Il2CppSystem.Char;
-using Console = Il2CppSystem.Console;
-using DateTime = Il2CppSystem.DateTime;
-using Double = Il2CppSystem.Double;
 using Exception = Il2CppSystem.Exception;
-using Guid = Il2CppSystem.Guid;
-using Math = Il2CppSystem.Math;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 using Type = Il2CppSystem.Type;
 #pragma warning disable CS0108
 
@@ -35,7 +27,7 @@ namespace Il2CppSystem.Windows.Forms.ComponentModel.Com2Interop {
 
         [CallerCount(1)]
         [CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, XrefRangeStart = 92876, XrefRangeEnd = 92880, RefRangeStart = 92880, RefRangeEnd = 92881)]
-        public Int32CAMarshaler(Il2CppSystem.Windows.Forms.ComponentModel.Com2Interop.NativeMethods.CA_STRUCT caStruct) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Int32CAMarshaler>.NativeClassPtr)) {
+        public Int32CAMarshaler(Il2CppSystem.Windows.Forms.NativeMethods.CA_STRUCT caStruct) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Int32CAMarshaler>.NativeClassPtr)) {
             // Room for exactly one argument, matching the single parameter of the native
             // constructor.
             nint* argsPtr = stackalloc nint[1];
@@ -100,7 +92,7 @@ namespace Il2CppSystem.Windows.Forms.ComponentModel.Com2Interop {
 
         [CallerCount(1)]
         [CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, XrefRangeStart = 92894, XrefRangeEnd = 92898, RefRangeStart = 92898, RefRangeEnd = 92899)]
-        public OleStrCAMarshaler(Il2CppSystem.Windows.Forms.ComponentModel.Com2Interop.NativeMethods.CA_STRUCT caAddr) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OleStrCAMarshaler>.NativeClassPtr)) {
+        public OleStrCAMarshaler(Il2CppSystem.Windows.Forms.NativeMethods.CA_STRUCT caAddr) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OleStrCAMarshaler>.NativeClassPtr)) {
             nint* argsPtr = stackalloc nint[1];
             argsPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(caAddr);
             nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CA_STRUCT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
