@@ -16,44 +16,6 @@ namespace Il2CppSystem.Windows.Forms
 		/// Every member forwards to the runtime's own implementation of the same name. The managed
 		/// side keeps no state, so every read and write goes to native code.
 		/// </summary>
-		public override unsafe Image Image
-		{
-			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68065, XrefRangeEnd = 68066, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			get
-			{
-				// The result is discarded; the call is a guard. It throws here if this wrapper has
-				// no native object, before any argument is built or native code runs.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				// The method is looked up on the object's runtime class instead of being called
-				// directly, so an override in a derived native class is the one that runs.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ToolStripControlHost.NativeMethodInfoPtr_get_Image_Public_Virtual_get_Image_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				// Checked before the return value is used. When the native call throws, the
-				// returned pointer holds no result and must not be wrapped or unboxed.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				// A zero pointer becomes null. Otherwise the pool hands back the managed wrapper
-				// for that native object.
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Image>(intPtr3);
-			}
-			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68066, XrefRangeEnd = 68067, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			set
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				// The argument block lives on the stack and is valid only for this invoke. Its
-				// slot order must match the native parameter list.
-				IntPtr* array = stackalloc IntPtr[1];
-				// The value goes through the conversion without the not-null check, unlike the one
-				// applied to this.
-				array[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ToolStripControlHost.NativeMethodInfoPtr_set_Image_Public_Virtual_set_Void_Image_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-		}
-
 		public override unsafe RightToLeft RightToLeft
 		{
 			[CallerCount(0)]
@@ -82,22 +44,6 @@ namespace Il2CppSystem.Windows.Forms
 				// Uses the same unboxing path as RightToLeft. The pointer cast must name the value
 				// type the native getter returns, or the bytes are read as the wrong type.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
-			}
-		}
-
-		public override unsafe Size Size
-		{
-			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68068, XrefRangeEnd = 68069, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ToolStripControlHost.NativeMethodInfoPtr_get_Size_Public_Virtual_get_Size_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				// Size is a value type, so it is copied out of the box instead of being looked up
-				// in the object pool.
-				return *(Size*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
