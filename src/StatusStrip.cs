@@ -1,13 +1,10 @@
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Drawing;
 using System;
-using Il2CppSystem.Windows.Forms.Internal;
 using Il2CppSystem.Windows.Forms.Layout;
 
 namespace Il2CppSystem.Windows.Forms;

@@ -4,11 +4,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Drawing;
-using Il2CppSystem.Reflection;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Windows.Forms.Layout;
 namespace Il2CppSystem.Windows.Forms
@@ -36,7 +34,7 @@ namespace Il2CppSystem.Windows.Forms
                 // The method is resolved against this object's runtime class rather than invoked
                 // directly, so a native override of CanMove in a further subclass is the one that
                 // runs.
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), HorizontalRowManager.NativeMethodInfoPtr_CanMove_Public_Virtual_Boolean_ToolStrip_0), this.Pointer, (void**)args, ref intPtr);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), HorizontalRowManager.NativeMethodInfoPtr_CanMove_Public_Virtual_Boolean_ToolStrip_0), this.Pointer, (void**)args, out intPtr);
                 // A native exception comes back through intPtr, not as a thrown error. It must be
                 // raised before the result is used, or a failed call would be read as a real
                 // answer.
@@ -61,7 +59,7 @@ namespace Il2CppSystem.Windows.Forms
                 *(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)toolStripToDrag);
                 // LeaveRow returns nothing, so the result of the invoke is discarded. The
                 // exception check below still has to run.
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), HorizontalRowManager.NativeMethodInfoPtr_LeaveRow_Public_Virtual_Void_ToolStrip_0), this.Pointer, (void**)args, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), HorizontalRowManager.NativeMethodInfoPtr_LeaveRow_Public_Virtual_Void_ToolStrip_0), this.Pointer, (void**)args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -146,7 +144,7 @@ namespace Il2CppSystem.Windows.Forms
                     // There are no arguments, so a null argument array is passed. The getter is
                     // dispatched virtually like the methods, so a native override supplies the
                     // rectangle.
-                    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VerticalRowManager.NativeMethodInfoPtr_get_DisplayRectangle_Public_Virtual_get_Rectangle_0), this.Pointer, (void**)args, ref intPtr);
+                    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VerticalRowManager.NativeMethodInfoPtr_get_DisplayRectangle_Public_Virtual_get_Rectangle_0), this.Pointer, (void**)args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Rectangle is a value type, so the boxed result is unboxed and copied out by
                     // value. Changing the returned rectangle does not change the row's native
@@ -164,7 +162,7 @@ namespace Il2CppSystem.Windows.Forms
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
                     System.IntPtr intPtr = default(System.IntPtr);
                     System.IntPtr* args = null;
-                    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VerticalRowManager.NativeMethodInfoPtr_get_DragBounds_Public_Virtual_get_Rectangle_0), this.Pointer, (void**)args, ref intPtr);
+                    System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VerticalRowManager.NativeMethodInfoPtr_get_DragBounds_Public_Virtual_get_Rectangle_0), this.Pointer, (void**)args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // This is copied out by value in the same way as DisplayRectangle, after any
                     // native exception has been raised.
@@ -184,7 +182,7 @@ namespace Il2CppSystem.Windows.Forms
                 // chained call. Allocation and construction are separate steps, so the native
                 // object exists before its constructor runs. If the constructor fails, the
                 // exception below is raised and the allocated object is left unconstructed.
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VerticalRowManager.NativeMethodInfoPtr__ctor_Public_Void_ToolStripPanelRow_0, this.Pointer, (void**)args, ref intPtr);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VerticalRowManager.NativeMethodInfoPtr__ctor_Public_Void_ToolStripPanelRow_0, this.Pointer, (void**)args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -199,7 +197,7 @@ namespace Il2CppSystem.Windows.Forms
                 System.IntPtr* args = stackalloc System.IntPtr[(int)1];
                 *(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)toolStripToDrag);
                 // The native override of CanMove is found through the object's runtime class.
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VerticalRowManager.NativeMethodInfoPtr_CanMove_Public_Virtual_Boolean_ToolStrip_0), this.Pointer, (void**)args, ref intPtr);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VerticalRowManager.NativeMethodInfoPtr_CanMove_Public_Virtual_Boolean_ToolStrip_0), this.Pointer, (void**)args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -214,7 +212,7 @@ namespace Il2CppSystem.Windows.Forms
                 *(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)toolStripToDrag);
                 // The exception check after this call is the only failure signal, because the
                 // method returns nothing.
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VerticalRowManager.NativeMethodInfoPtr_LeaveRow_Public_Virtual_Void_ToolStrip_0), this.Pointer, (void**)args, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VerticalRowManager.NativeMethodInfoPtr_LeaveRow_Public_Virtual_Void_ToolStrip_0), this.Pointer, (void**)args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -323,7 +321,7 @@ namespace Il2CppSystem.Windows.Forms
                     System.IntPtr* args = null;
                     // Cells is not virtual, so it is invoked directly through its method handle
                     // without resolving it against the runtime class.
-                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ToolStripPanelRowControlCollection.NativeMethodInfoPtr_get_Cells_Public_get_ArrangedElementCollection_0, this.Pointer, (void**)args, ref intPtr);
+                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ToolStripPanelRowControlCollection.NativeMethodInfoPtr_get_Cells_Public_get_ArrangedElementCollection_0, this.Pointer, (void**)args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     System.IntPtr intPtr3 = intPtr2;
                     ArrangedElementCollection result;
@@ -357,7 +355,7 @@ namespace Il2CppSystem.Windows.Forms
                 *(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)owner);
                 // This runs the native constructor with the owning row as its only argument, on
                 // the object allocated by the chained constructor call.
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ToolStripPanelRowControlCollection.NativeMethodInfoPtr__ctor_Public_Void_ToolStripPanelRow_0, this.Pointer, (void**)args, ref intPtr);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ToolStripPanelRowControlCollection.NativeMethodInfoPtr__ctor_Public_Void_ToolStripPanelRow_0, this.Pointer, (void**)args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
