@@ -196,6 +196,14 @@ public partial class Control : Il2CppSystem.ComponentModel.Component
 
 	private static readonly nint NativeMethodInfoPtr_OnInvokedSetScrollPosition_Internal_Virtual_New_Void_Object_EventArgs_0;
 
+	private static readonly nint NativeMethodInfoPtr_get_Cursor_Public_Virtual_New_get_Cursor_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Cursor_Public_Virtual_New_set_Void_Cursor_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_BindingContext_Public_Virtual_New_get_BindingContext_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_BindingContext_Public_Virtual_New_set_Void_BindingContext_0;
+
 	static Control()
 	{
 		Il2CppClassPointerStore<Control>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.Windows.Forms.dll", "System.Windows.Forms", "Control");
@@ -271,6 +279,10 @@ public partial class Control : Il2CppSystem.ComponentModel.Component
 		NativeMethodInfoPtr_OnChangeUICues_Protected_Virtual_New_Void_UICuesEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "OnChangeUICues", "System.Void", "System.Windows.Forms.UICuesEventArgs");
 		NativeMethodInfoPtr_OnCreateControl_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "OnCreateControl", "System.Void");
 		NativeMethodInfoPtr_OnInvokedSetScrollPosition_Internal_Virtual_New_Void_Object_EventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "OnInvokedSetScrollPosition", "System.Void", "System.Object", "System.EventArgs");
+		NativeMethodInfoPtr_get_Cursor_Public_Virtual_New_get_Cursor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "get_Cursor", "System.Windows.Forms.Cursor");
+		NativeMethodInfoPtr_set_Cursor_Public_Virtual_New_set_Void_Cursor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "set_Cursor", "System.Void", "System.Windows.Forms.Cursor");
+		NativeMethodInfoPtr_get_BindingContext_Public_Virtual_New_get_BindingContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "get_BindingContext", "System.Windows.Forms.BindingContext");
+		NativeMethodInfoPtr_set_BindingContext_Public_Virtual_New_set_Void_BindingContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Control>.NativeClassPtr, false, "set_BindingContext", "System.Void", "System.Windows.Forms.BindingContext");
 	}
 
 	/// <summary>
@@ -598,6 +610,44 @@ public partial class Control : Il2CppSystem.ComponentModel.Component
 			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsMnemonicsListenerAxSourced_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public unsafe virtual Cursor Cursor
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Cursor_Public_Virtual_New_get_Cursor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result == 0) ? null : Il2CppObjectPool.Get<Cursor>(result);
+		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			void** args = stackalloc void*[1];
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Cursor_Public_Virtual_New_set_Void_Cursor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+	}
+
+	public unsafe virtual BindingContext BindingContext
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BindingContext_Public_Virtual_New_get_BindingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result == 0) ? null : Il2CppObjectPool.Get<BindingContext>(result);
+		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			void** args = stackalloc void*[1];
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_BindingContext_Public_Virtual_New_set_Void_BindingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 

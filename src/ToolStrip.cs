@@ -371,4 +371,26 @@ public unsafe partial class ToolStrip : ScrollableControl
             return *(Padding*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
         }
     }
+
+    // The handles of these two are bound in the static constructor, but no other file declared
+    // their members; ToolStripDropDown overrides both.
+    public virtual unsafe ToolStripTextDirection TextDirection
+    {
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TextDirection_Public_Virtual_New_get_ToolStripTextDirection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+            return *(ToolStripTextDirection*)IL2CPP.il2cpp_object_unbox(ptr);
+        }
+    }
+
+    public virtual unsafe void OnItemClicked(ToolStripItemClickedEventArgs e)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnItemClicked_Protected_Virtual_New_Void_ToolStripItemClickedEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+    }
 }

@@ -1,0 +1,9 @@
+namespace Il2CppSystem.Windows.Forms;
+
+/// <summary>
+/// The native enum System.Windows.Forms.ToolStripTextDirection, an int. src reads it only as a raw
+/// value, so no member is named here.
+/// </summary>
+public enum ToolStripTextDirection
+{
+}
