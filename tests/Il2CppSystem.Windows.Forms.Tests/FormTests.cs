@@ -236,6 +236,21 @@ public class FormTests
     }
 
     [Fact]
+    public void AFormsMainMenuStripIsTheOneTheGameKeeps()
+    {
+        IntPtr strip = IntPtr.Zero;
+        GamePart.SetBody(Method(Klass, 100666065), (self, a) => { strip = a[0]; return IntPtr.Zero; });
+        GamePart.SetBody(Method(Klass, 100666064), (self, a) => strip);
+        Form form = NewForm(Klass);
+        MenuStrip menu = new MenuStrip(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MenuStrip>.NativeClassPtr));
+
+        form.MainMenuStrip = menu;
+
+        Assert.IsType<MenuStrip>(form.MainMenuStrip);
+        Assert.Equal(menu.Pointer, form.MainMenuStrip.Pointer);
+    }
+
+    [Fact]
     public void AFailingOrMissingGameBodySurfacesAsIl2CppExceptionNamingFormAndToken()
     {
         GamePart.SetBody(Method(Klass, 100666119), (self, a) => throw new InvalidOperationException("no window to activate"));
