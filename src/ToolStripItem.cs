@@ -60,6 +60,8 @@ public partial class ToolStripItem : Il2CppSystem.ComponentModel.Component
 
 	private static readonly nint NativeMethodInfoPtr_OnKeyboardToolTipUnhook_Internal_Virtual_New_Void_ToolTip_0;
 
+	private static readonly nint NativeMethodInfoPtr_CreateAccessibilityInstance_Protected_Virtual_New_AccessibleObject_0;
+
 	static ToolStripItem()
 	{
 		Il2CppClassPointerStore<ToolStripItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.Windows.Forms.dll", "System.Windows.Forms", "ToolStripItem");
@@ -89,6 +91,7 @@ public partial class ToolStripItem : Il2CppSystem.ComponentModel.Component
 		NativeMethodInfoPtr_OnParentChanged_Protected_Virtual_New_Void_ToolStrip_ToolStrip_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToolStripItem>.NativeClassPtr, false, "OnParentChanged", "System.Void", "System.Windows.Forms.ToolStrip", "System.Windows.Forms.ToolStrip");
 		NativeMethodInfoPtr_OnKeyboardToolTipHook_Internal_Virtual_New_Void_ToolTip_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToolStripItem>.NativeClassPtr, false, "OnKeyboardToolTipHook", "System.Void", "System.Windows.Forms.ToolTip");
 		NativeMethodInfoPtr_OnKeyboardToolTipUnhook_Internal_Virtual_New_Void_ToolTip_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToolStripItem>.NativeClassPtr, false, "OnKeyboardToolTipUnhook", "System.Void", "System.Windows.Forms.ToolTip");
+		NativeMethodInfoPtr_CreateAccessibilityInstance_Protected_Virtual_New_AccessibleObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToolStripItem>.NativeClassPtr, false, "CreateAccessibilityInstance", "System.Windows.Forms.AccessibleObject");
 	}
 
 	/// <summary>
@@ -345,5 +348,13 @@ public partial class ToolStripItem : Il2CppSystem.ComponentModel.Component
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(toolTip);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnKeyboardToolTipUnhook_Internal_Virtual_New_Void_ToolTip_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual AccessibleObject CreateAccessibilityInstance()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAccessibilityInstance_Protected_Virtual_New_AccessibleObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == 0) ? null : Il2CppObjectPool.Get<AccessibleObject>(result);
 	}
 }
