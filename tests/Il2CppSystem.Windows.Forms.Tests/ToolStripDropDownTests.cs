@@ -1,5 +1,3 @@
-// Comes into the build with ToolStripDropDown and ToolStripControlHost, which wait for the accessibility
-// types (see README); the test project leaves it out until then.
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
