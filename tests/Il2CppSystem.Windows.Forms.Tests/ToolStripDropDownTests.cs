@@ -58,4 +58,50 @@ public class ToolStripDropDownTests
         Assert.Equal((ContentAlignment)32, host.ControlAlign);
         Assert.Equal(("hosted", true), (asItem.Text, asItem.Enabled));
     }
+
+    [Fact]
+    public void AStripAndADropDownItemAnswerThroughTheAccessibleObjectsTheGameMakesForThem()
+    {
+        IntPtr stripOwner = Field<ToolStrip.ToolStripAccessibleObject>("owner"), itemOwner = Field<ToolStripDropDownItemAccessibleObject>("owner");
+        IntPtr createForItem = IL2CPP.GetIl2CppMethod(Klass<ToolStripItem>(), false, "CreateAccessibilityInstance", "System.Windows.Forms.AccessibleObject");
+        Dictionary<IntPtr, List<IntPtr>> children = new Dictionary<IntPtr, List<IntPtr>>();
+        List<IntPtr> Of(IntPtr owner) => children.TryGetValue(owner, out List<IntPtr> list) ? list : children[owner] = new List<IntPtr>();
+        HashSet<IntPtr> expanded = new HashSet<IntPtr>();
+        IntPtr OwnerOf(IntPtr accessible) => GamePart.Field<IntPtr>(accessible, itemOwner);
+        GamePart.SetBody(Method<ToolStrip>(100668405), (self, a) => new ToolStrip.ToolStripAccessibleObject(new ToolStrip(self)).Pointer);
+        GamePart.SetBody(Method<ToolStrip.ToolStripAccessibleObject>(100668414), (self, a) => { GamePart.Field<IntPtr>(self, stripOwner) = a[0]; return IntPtr.Zero; });
+        GamePart.SetBody(Method<ToolStrip.ToolStripAccessibleObject>(100668417), (self, a) => GamePart.Box(Of(GamePart.Field<IntPtr>(self, stripOwner)).Count));
+        GamePart.SetBody(Method<ToolStrip.ToolStripAccessibleObject>(100668422), (self, a) => GamePart.Box(Of(GamePart.Field<IntPtr>(self, stripOwner)).IndexOf(OwnerOf(a[0]))));
+        GamePart.SetBody(Method<ToolStrip.ToolStripAccessibleObject>(100668423), (self, a) => GamePart.Box((AccessibleRole)22));
+        // A plain item gets the item accessible object; the game's drop-down items override that with their own kind.
+        GamePart.SetBody(createForItem, (self, a) => NewNative<ToolStripItem.ToolStripItemAccessibleObject>());
+        GamePart.SetOverride(Klass<ToolStripDropDownItem>(), createForItem, (self, a) => new ToolStripDropDownItemAccessibleObject(new ToolStripDropDownItem(self)).Pointer);
+        GamePart.SetBody(Method<ToolStripDropDownItemAccessibleObject>(100668764), (self, a) => { GamePart.Field<IntPtr>(self, itemOwner) = a[0]; return IntPtr.Zero; });
+        GamePart.SetBody(Method<ToolStripDropDownItemAccessibleObject>(100668765), (self, a) => GamePart.Box((AccessibleRole)56));
+        GamePart.SetBody(Method<ToolStripDropDownItemAccessibleObject>(100668770), (self, a) => { expanded.Add(OwnerOf(self)); return IntPtr.Zero; });
+        GamePart.SetBody(Method<ToolStripDropDownItemAccessibleObject>(100668771), (self, a) => { expanded.Remove(OwnerOf(self)); return IntPtr.Zero; });
+        GamePart.SetBody(Method<ToolStripDropDownItemAccessibleObject>(100668772), (self, a) => GamePart.Box((UnsafeNativeMethods.ExpandCollapseState)(expanded.Contains(OwnerOf(self)) ? 1 : 0)));
+        GamePart.SetBody(Method<ToolStripDropDownItemAccessibleObject>(100668774), (self, a) => GamePart.Box(expanded.Contains(OwnerOf(self)) ? Of(OwnerOf(self)).Count : 0));
+        GamePart.SetBody(Method<ToolStrip.ToolStripAccessibleObjectWrapperForItemsOnOverflow>(100668431), (self, a) => IntPtr.Zero);
+        GamePart.SetBody(Method<ToolStrip.ToolStripAccessibleObjectWrapperForItemsOnOverflow>(100668432), (self, a) => GamePart.Box((AccessibleStates)0x10000));
+
+        ToolStrip strip = new ToolStrip(NewNative<ToolStrip>());
+        ToolStripItem label = new ToolStripItem(NewNative<ToolStripItem>());
+        ToolStripDropDownItem file = new ToolStripDropDownItem(NewNative<ToolStripDropDownItem>());
+        Of(strip.Pointer).AddRange(new[] { label.Pointer, file.Pointer });
+        Of(file.Pointer).AddRange(new[] { NewNative<ToolStripItem>(), NewNative<ToolStripItem>(), NewNative<ToolStripItem>() });
+        ToolStrip.ToolStripAccessibleObject stripAccessible = Assert.IsType<ToolStrip.ToolStripAccessibleObject>(strip.CreateAccessibilityInstance());
+        ToolStripDropDownItemAccessibleObject fileAccessible = Assert.IsType<ToolStripDropDownItemAccessibleObject>(file.CreateAccessibilityInstance());
+        int closedCount = fileAccessible.GetChildCount();
+        fileAccessible.Expand();
+        (UnsafeNativeMethods.ExpandCollapseState State, int Count) open = (fileAccessible.ExpandCollapseState, fileAccessible.GetChildCount());
+        fileAccessible.Collapse();
+
+        Assert.IsType<ToolStripItem.ToolStripItemAccessibleObject>(label.CreateAccessibilityInstance());
+        Assert.Equal((strip.Pointer, 2, 1, (AccessibleRole)22), (stripAccessible.owner.Pointer, stripAccessible.GetChildCount(), stripAccessible.GetChildFragmentIndex(fileAccessible), stripAccessible.Role));
+        Assert.Equal((file.Pointer, (AccessibleRole)56), (fileAccessible.owner.Pointer, fileAccessible.Role));
+        Assert.Equal((0, (UnsafeNativeMethods.ExpandCollapseState)1, 3), (closedCount, open.State, open.Count));
+        Assert.Equal((UnsafeNativeMethods.ExpandCollapseState)0, fileAccessible.ExpandCollapseState);
+        Assert.Equal((AccessibleStates)0x10000, new ToolStrip.ToolStripAccessibleObjectWrapperForItemsOnOverflow(label).State);
+    }
 }
