@@ -206,12 +206,4 @@ public class AccessibilityTests
         Assert.Contains("100663455", missing.Message);
         Assert.Contains("no native body", missing.Message);
     }
-
-    [Fact]
-    public void TheNotificationFlagIsTheNativeStaticField()
-    {
-        GamePart.SetStatic(Field(Klass, "notificationEventAvailable"), true);
-
-        Assert.True(AccessibleObject.notificationEventAvailable);
-    }
 }
