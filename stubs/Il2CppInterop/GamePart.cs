@@ -46,7 +46,7 @@ public static unsafe class GamePart
     public static T GetStatic<T>(IntPtr field) where T : unmanaged
     {
         T value = default;
-        NativeRuntime.StaticGet(field, &value);
+        NativeRuntime.StaticGet(field, &value, sizeof(T));
         return value;
     }
 

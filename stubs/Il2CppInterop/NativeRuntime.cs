@@ -40,6 +40,7 @@ internal static unsafe class NativeRuntime
         public string Name;
         public int Offset;
         public int Size;
+        public bool IsValue;
         public IntPtr Static;
         public int StaticSize;
     }
@@ -121,7 +122,7 @@ internal static unsafe class NativeRuntime
                     throw new InvalidOperationException("The stand-in runtime has no room for field " + key);
                 handle = NewHandle();
                 FieldByKey[key] = handle;
-                Fields[handle] = new FieldInfo { Class = klass, Name = name, Offset = HeaderSize + SlotSize * nextField++, Static = (IntPtr)NativeMemory.AllocZeroed(SlotSize) };
+                Fields[handle] = new FieldInfo { Class = klass, Name = name, Offset = HeaderSize + SlotSize * nextField++ };
             }
             return handle;
         }
@@ -266,9 +267,10 @@ internal static unsafe class NativeRuntime
         return type != null && type.IsValueType ? (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null) : SlotSize;
     }
 
+    // A box holds at least one slot, so that a value read at a wrapper's value size stays inside it.
     internal static IntPtr Box(IntPtr klass, IntPtr data, int size)
     {
-        IntPtr obj = NewSmall(klass, size);
+        IntPtr obj = NewSmall(klass, Math.Max(size, SlotSize));
         Buffer.MemoryCopy((void*)data, (void*)(obj + HeaderSize), size, size);
         return obj;
     }
@@ -279,10 +281,12 @@ internal static unsafe class NativeRuntime
 
     internal static int FieldOffset(IntPtr field) => Field(field).Offset;
 
-    // An instance field holds as many bytes as its type takes, which the metadata would give: here
-    // the type of the accessor of that name on the wrapper bound to the field's class (a value
-    // type's own size, an object pointer for a reference type).
-    private static int FieldSize(IntPtr field)
+    // A field holds as many bytes as its type takes, which the metadata would give: here the type of
+    // the accessor of that name on the wrapper bound to the field's class (a value type's own size, a
+    // wrapper of Il2CppSystem.ValueType the native value's size, an object pointer for a reference type).
+    private static int FieldSize(IntPtr field) => FieldSize(field, out _);
+
+    private static int FieldSize(IntPtr field, out bool isValue)
     {
         FieldInfo info = Field(field);
         if (info.Size == 0)
@@ -290,9 +294,20 @@ internal static unsafe class NativeRuntime
             PropertyInfo accessor = ManagedType(info.Class)?.GetProperty(info.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly)
                 ?? throw new InvalidOperationException($"{ClassName(info.Class)}::{info.Name} has no accessor on its wrapper to give the field's type.");
             Type type = accessor.PropertyType;
-            info.Size = type.IsValueType ? (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null) : IntPtr.Size;
+            info.IsValue = type.IsValueType || IsValueTypeWrapper(type);
+            info.Size = type.IsValueType ? (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null)
+                : info.IsValue ? ValueSize(ClassPointerOf(type)) : IntPtr.Size;
         }
+        isValue = info.IsValue;
         return info.Size;
+    }
+
+    private static bool IsValueTypeWrapper(Type type)
+    {
+        for (; type != null; type = type.BaseType)
+            if (type.FullName == "Il2CppSystem.ValueType")
+                return true;
+        return false;
     }
 
     internal static void FieldGet(IntPtr obj, IntPtr field, void* value)
@@ -307,32 +322,41 @@ internal static unsafe class NativeRuntime
         Buffer.MemoryCopy(value, (void*)(obj + FieldOffset(field)), size, size);
     }
 
-    // A static field learns its size from what is written to it: a pointer from the wrappers' setters
-    // (they hand the object itself), the value's own size from the game's part. An unwritten field
-    // leaves the reader's zeroed value as it is.
-    internal static void StaticGet(IntPtr field, void* value)
+    // A static field holds as many bytes as its value takes: the field's own size when a wrapper's
+    // setter writes a value, the object pointer itself (which the setters hand) for a reference type,
+    // the value's own size when the game's part writes it. An unwritten field leaves the reader's
+    // zeroed value as it is; a reader that gives its size gets no more than that.
+    internal static void StaticGet(IntPtr field, void* value, int size = int.MaxValue)
     {
         FieldInfo info = Field(field);
-        Buffer.MemoryCopy((void*)info.Static, value, info.StaticSize, info.StaticSize);
+        lock (Gate)
+        {
+            size = Math.Min(size, info.StaticSize);
+            Buffer.MemoryCopy((void*)info.Static, value, size, size);
+        }
     }
 
     internal static void StaticSet(IntPtr field, void* value)
     {
-        FieldInfo info = Field(field);
-        if (info.StaticSize > IntPtr.Size)
-        {
-            Buffer.MemoryCopy(value, (void*)info.Static, SlotSize, info.StaticSize);
-            return;
-        }
-        *(IntPtr*)info.Static = (IntPtr)value;
-        info.StaticSize = IntPtr.Size;
+        int size = FieldSize(field, out bool isValue);
+        if (isValue)
+            StaticWrite(field, value, size);
+        else
+            StaticWrite(field, &value, IntPtr.Size);
     }
 
     internal static void StaticWrite(IntPtr field, void* value, int size)
     {
         FieldInfo info = Field(field);
-        Buffer.MemoryCopy(value, (void*)info.Static, SlotSize, size);
-        info.StaticSize = size;
+        lock (Gate)
+        {
+            if (info.StaticSize != size)
+            {
+                info.Static = (IntPtr)NativeMemory.Realloc((void*)info.Static, (nuint)size);
+                info.StaticSize = size;
+            }
+            Buffer.MemoryCopy(value, (void*)info.Static, size, size);
+        }
     }
 
     // Invocation.

@@ -77,7 +77,9 @@ public class PaintingTests
         WindowsRegion copy = new WindowsRegion(region.Clone().Pointer);
         WindowsSolidBrush brush = new WindowsSolidBrush(new DeviceContext(NewNative<DeviceContext>()), Argb(0xFF102030));
         WindowsGraphicsWrapper wrapper = new WindowsGraphicsWrapper(NewNative<WindowsGraphicsWrapper>()) { wg = wg };
+        ControlPaint.focusPenColor = Argb(0xFF123456);
 
+        Assert.Equal(0xFF123456L, GamePart.GetStatic<long>(Field<ControlPaint>("focusPenColor")));
         Assert.Equal((0xFF101010L, 0xFF202020L), (ArgbOf(ControlPaint.Dark(Argb(0xFF303030))), ArgbOf(ControlPaint.DarkDark(Argb(0xFF606060)))));
         Assert.Equal((0xFF505050L, 0xFFEFDFCFL), (ArgbOf(ControlPaint.LightLight(Argb(0xFF101010))), ArgbOf(ControlPaint.InvertColor(Argb(0xFF102030)))));
         Assert.Equal((true, false), (ControlPaint.IsDarker(Argb(0xFF101010), Argb(0xFF202020)), ControlPaint.IsDarker(Argb(0xFF202020), Argb(0xFF101010))));

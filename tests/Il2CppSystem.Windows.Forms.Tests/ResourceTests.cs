@@ -61,22 +61,28 @@ public class ResourceTests
         IntPtr defaultField = IL2CPP.GetIl2CppField(Klass<BackCompatibleStringComparer>(), "Default"), loaderField = IL2CPP.GetIl2CppField(Klass<SR>(), "loader");
         Details.ValueTypeNPrivateSealed1 twenty = default;
         Details.ValueTypeNPrivateSealed0 six = default;
+        Details.ValueTypeNPrivateSealed6 large = default;
         for (int i = 0; i < 20; i++)
             ((byte*)&twenty)[i] = (byte)(i + 1);
+        for (int i = 0; i < 280; i++)
+            ((byte*)&large)[i] = (byte)(3 * i);
         for (int i = 0; i < 6; i++)
             ((byte*)&six)[i] = (byte)(0xA0 + i);
         GamePart.SetStatic(IL2CPP.GetIl2CppField(Klass<Details>(), "018BF05F7089620BFA90DA50E6BEFC7F252BAE9A"), twenty);
         GamePart.SetStatic(IL2CPP.GetIl2CppField(Klass<Details>(), "E95A453653E06120FE9E373182096BDCF774C95B"), six);
+        GamePart.SetStatic(IL2CPP.GetIl2CppField(Klass<Details>(), "2B25461C31CA2F0B4E051E008A527DA46A800224"), large);
         Il2CppSystem.Collections.IEqualityComparer shared = new Il2CppSystem.Collections.IEqualityComparer(NewNative<BackCompatibleStringComparer>());
         SR gameLoader = new SR(NewNative<SR>());
         GamePart.SetStatic(loaderField, gameLoader.Pointer);
 
         Details.ValueTypeNPrivateSealed1 fy = Details.fy;
         Details.ValueTypeNPrivateSealed0 sixRead = Details.E95A453653E06120FE9E373182096BDCF774C95B;
+        Details.ValueTypeNPrivateSealed6 gc = Details.gc;
         BackCompatibleStringComparer.Default = shared;
 
         Assert.Equal(Enumerable.Range(1, 20).Select(i => (byte)i), new ReadOnlySpan<byte>(&fy, 20).ToArray());
         Assert.Equal(new byte[] { 0xA0, 0xA1, 0xA2, 0xA3, 0xA4, 0xA5 }, new ReadOnlySpan<byte>(&sixRead, 6).ToArray());
+        Assert.Equal(Enumerable.Range(0, 280).Select(i => (byte)(3 * i)), new ReadOnlySpan<byte>(&gc, 280).ToArray());
         Assert.Equal(shared.Pointer, GamePart.GetStatic<IntPtr>(defaultField));
         Assert.Equal(shared.Pointer, BackCompatibleStringComparer.Default.Pointer);
         Assert.Equal(gameLoader.Pointer, SR.loader.Pointer);
