@@ -264,8 +264,10 @@ internal static unsafe class NativeRuntime
     internal static int ValueSize(IntPtr klass)
     {
         Type type = ManagedType(klass);
-        return type != null && type.IsValueType ? (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null) : SlotSize;
+        return type != null && type.IsValueType ? SizeOf(type) : SlotSize;
     }
+
+    private static int SizeOf(Type type) => (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null);
 
     // A box holds at least one slot, so that a value read at a wrapper's value size stays inside it.
     internal static IntPtr Box(IntPtr klass, IntPtr data, int size)
@@ -295,8 +297,7 @@ internal static unsafe class NativeRuntime
                 ?? throw new InvalidOperationException($"{ClassName(info.Class)}::{info.Name} has no accessor on its wrapper to give the field's type.");
             Type type = accessor.PropertyType;
             info.IsValue = type.IsValueType || IsValueTypeWrapper(type);
-            info.Size = type.IsValueType ? (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null)
-                : info.IsValue ? ValueSize(ClassPointerOf(type)) : IntPtr.Size;
+            info.Size = type.IsValueType ? SizeOf(type) : info.IsValue ? ValueSize(ClassPointerOf(type)) : IntPtr.Size;
         }
         isValue = info.IsValue;
         return info.Size;
