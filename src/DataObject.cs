@@ -315,6 +315,7 @@ public class DataObject : Il2CppSystem.Object
 			{
 				// Resolved through OleConverter's class pointer, which must already be set.
 				Il2CppClassPointerStore<RestrictiveBinder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<OleConverter>.NativeClassPtr, "RestrictiveBinder");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RestrictiveBinder>.NativeClassPtr);
 				NativeFieldInfoPtr_s_allowedTypeName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RestrictiveBinder>.NativeClassPtr, "s_allowedTypeName");
 				NativeFieldInfoPtr_s_allowedAssemblyName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RestrictiveBinder>.NativeClassPtr, "s_allowedAssemblyName");
 				NativeFieldInfoPtr_s_allowedToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RestrictiveBinder>.NativeClassPtr, "s_allowedToken");
