@@ -327,6 +327,7 @@ namespace Il2CppSystem.Windows.Forms
         {
             Il2CppClassPointerStore<NativeWindow>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.Windows.Forms.dll", "System.Windows.Forms", "NativeWindow");
             var classPtr = Il2CppClassPointerStore<NativeWindow>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeFieldInfoPtr_primes = IL2CPP.GetIl2CppField(classPtr, "primes");
             NativeFieldInfoPtr_anyHandleCreated = IL2CPP.GetIl2CppField(classPtr, "anyHandleCreated");
             NativeFieldInfoPtr_anyHandleCreatedInApp = IL2CPP.GetIl2CppField(classPtr, "anyHandleCreatedInApp");

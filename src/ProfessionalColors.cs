@@ -171,6 +171,7 @@ public sealed class ProfessionalColors : Object
         // Resolves the native class first; every field and method lookup below reads this pointer,
         // so this assignment must stay ahead of them.
         Il2CppInterop.Runtime.Il2CppClassPointerStore<ProfessionalColors>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Windows.Forms.dll", "System.Windows.Forms", "ProfessionalColors");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ProfessionalColors>.NativeClassPtr);
         NativeFieldInfoPtr_professionalColorTable = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ProfessionalColors>.NativeClassPtr, "professionalColorTable");
         NativeFieldInfoPtr_colorScheme = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ProfessionalColors>.NativeClassPtr, "colorScheme");
         NativeFieldInfoPtr_colorFreshnessKey = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ProfessionalColors>.NativeClassPtr, "colorFreshnessKey");

@@ -223,6 +223,7 @@ namespace Il2CppSystem.Windows.Forms.VisualStyles
 			// lookup is made relative to it. The assembly, namespace and type names must match the
 			// native metadata exactly.
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<VisualStyleRenderer>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Windows.Forms.dll", "System.Windows.Forms.VisualStyles", "VisualStyleRenderer");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<VisualStyleRenderer>.NativeClassPtr);
 			NativeFieldInfoPtr__class = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<VisualStyleRenderer>.NativeClassPtr, "_class");
 			NativeFieldInfoPtr_part = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<VisualStyleRenderer>.NativeClassPtr, "part");
 			NativeFieldInfoPtr_state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<VisualStyleRenderer>.NativeClassPtr, "state");
