@@ -17,15 +17,15 @@ public sealed class PaintEventHandler : MulticastDelegate
     {
         // Fails before any argument is built if this wrapper holds no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint _returnMethodPointer;
+        nint _exception;
         // Slot order must match the native signature: sender first, then e.
         nint* _args = stackalloc nint[2];
         *_args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sender);
         *(_args + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)e);
-        nint _result = IL2CPP.il2cpp_runtime_invoke(PaintEventHandler.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_PaintEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)_args, out _returnMethodPointer);
+        nint _result = IL2CPP.il2cpp_runtime_invoke(PaintEventHandler.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_PaintEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)_args, out _exception);
         // The out value from the native call carries any native exception; this rethrows it on the
         // managed side.
-        Il2CppException.RaiseExceptionIfNecessary(_returnMethodPointer);
+        Il2CppException.RaiseExceptionIfNecessary(_exception);
     }
 
     static PaintEventHandler()
